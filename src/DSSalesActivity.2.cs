@@ -16,10 +16,8 @@ namespace LorveVik {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblSalesOrderRow : global::System.Data.DataRow {
             
-            private tblSalesOrderDataTable tabletblSalesOrder;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int lngQuoteStageID {

@@ -4,20 +4,10 @@ namespace LorveVik {
 	/// <summary>
 	///Represents a strongly typed in-memory cache of data.
 	///</summary>
-	[global::System.Serializable()]
-	[global::System.ComponentModel.DesignerCategoryAttribute("code")]
-	[global::System.ComponentModel.ToolboxItem(true)]
-	[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-	[global::System.Xml.Serialization.XmlRootAttribute("dsServiceTask")]
-	[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 	public partial class dsServiceTask : global::System.Data.DataSet {
 		/// <summary>
 		///Represents the strongly named DataTable class.
 		///</summary>
-		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		[global::System.Serializable()]
-		[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
 		public partial class tblPreferencesDataTable : global::System.Data.TypedTableBase<tblPreferencesRow> {
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -415,13 +405,6 @@ namespace LorveVik {
 			
 			private global::System.Data.DataColumn columnstrWebsite;
 			
-			public event tblShipToRowChangeEventHandler tblShipToRowChanging;
-			
-			public event tblShipToRowChangeEventHandler tblShipToRowChanged;
-			
-			public event tblShipToRowChangeEventHandler tblShipToRowDeleting;
-			
-			public event tblShipToRowChangeEventHandler tblShipToRowDeleted;
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			public tblShipToDataTable() {

@@ -601,17 +601,44 @@ namespace LorveVik {
                 }
             }
             
-            public event tblMillenniumRowChangeEventHandler tblMillenniumRowChanging;
+            public event tblMillenniumRowChangeEventHandler tblMillenniumRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ya += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ya -= value;
+                }
+            }
 
             /// <summary>
             ///Occurs when a modified events occurs for the table's row.
             ///</summary>
-            public event tblMillenniumRowChangeEventHandler tblMillenniumRowChanged;
+            public event tblMillenniumRowChangeEventHandler tblMillenniumRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.yb += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.yb -= value;
+                }
+            }
             
             /// <summary>
             ///Occurs when a deleting events occurs for the table's row.
             ///</summary>
-            public event tblMillenniumRowChangeEventHandler tblMillenniumRowDeleting;
+            public event tblMillenniumRowChangeEventHandler tblMillenniumRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.yc += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.yc -= value;
+                }
+            }
         }
     }
 }

@@ -399,14 +399,6 @@ namespace LorveVik {
             
             private global::System.Data.DataColumn columnsInternalEmail;
             
-            private tblPreferencesEmailRowChangeEventHandler tblPreferencesEmailRowChanging;
-            
-            private tblPreferencesEmailRowChangeEventHandler tblPreferencesEmailRowChanged;
-            
-            private tblPreferencesEmailRowChangeEventHandler tblPreferencesEmailRowDeleting;
-            
-            private tblPreferencesEmailRowChangeEventHandler tblPreferencesEmailRowDeleted;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblPreferencesEmailDataTable() {
                 this.TableName = "tblPreferencesEmail";

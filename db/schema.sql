@@ -3,6 +3,175 @@
 -- INT Int32, INTEGER Int64, SMALLINT Int16, DOUBLE Double, CURRENCY Decimal, DATETIME DateTime,
 -- YESNO Boolean, TEXT/MEMO String. One CREATE TABLE per table, with the union of the columns of every dataset.
 
+-- dsPreferences
+CREATE TABLE tblPreferences (
+    [Company Name] TEXT,
+    Slogan TEXT,
+    [Invoice Contact] TEXT,
+    [Purchase Order Contact] TEXT,
+    Street TEXT,
+    Suite TEXT,
+    [City State Zip Code] TEXT,
+    [Fed Tax ID] TEXT,
+    [Invoice Numbering] DOUBLE,
+    [PO Numbering] DOUBLE,
+    [Sales Order Numbering] DOUBLE,
+    MultiWarehouse YESNO,
+    lngDefaultCustomerTaxGroup INT,
+    ysnViewCost YESNO,
+    lngServiceTaxCategoryID INT,
+    lngDefaultSupplierTaxGroup INT,
+    lngDefaultLabourTaxCat INT,
+    lngDefaultTravelTaxCat INT,
+    lngDefaultContractTaxCat INT,
+    lngServiceDeptTaxGroup INT,
+    intPeriodBillingTaxGroup SMALLINT,
+    lngWorkOrderID SMALLINT,
+    intDefaultLabourIncludedFlag SMALLINT,
+    intDefaultTravelIncludedFlag SMALLINT,
+    intDefaultLabourSurchargeFlag SMALLINT,
+    intDefaultTravelSurchargeFlag SMALLINT,
+    strDefaultLabourRateID TEXT,
+    strDefaultTravelRateID TEXT,
+    lngDefaultPartsTaxCat INT,
+    intIFF SMALLINT,
+    dblDefaultLabourSurcharge CURRENCY,
+    dblDefaultTravelSurcharge CURRENCY,
+    [Phone Number] TEXT,
+    [Fax Number] TEXT,
+    ysnTaxOnTax YESNO,
+    intServiceBillingTaxGroup SMALLINT,
+    lngInvoiceID_I SMALLINT,
+    lngInvoiceID_SB SMALLINT,
+    lngInvoiceID_PB SMALLINT,
+    lngPurchaseOrderID SMALLINT,
+    lngTechSheetID INT,
+    lngServiceContractID INT,
+    lngSalesOrderID INT,
+    ysnTaxByLineItem YESNO,
+    ysnMultipleZoneCharge YESNO,
+    strDefaultPhoneMask TEXT,
+    strDefaultCustomerPaymentTerm TEXT,
+    strDefaultSupplierPaymentTerm TEXT,
+    ysnSalesOrderUseMainWH YESNO,
+    memFormattedAddress TEXT,
+    lngDefaultTaskPMTypeID INT,
+    lngDefaultRequestPMTypeID INT,
+    lngDefaultPMPriorityID INT,
+    lngDefaultTaskPriorityID INT,
+    strDefaultTaskProviderID TEXT,
+    ysnOnlyShowPMsOnContract SMALLINT,
+    ysnForcePartsIncluded YESNO,
+    lngPMID INT,
+    lngPSID INT,
+    sMeterNoticeURL TEXT,
+    [Consolidated Numbering] DOUBLE,
+    dblMileageRate CURRENCY,
+    ysnCalculateMileage YESNO,
+    memBankingInfo TEXT,
+    ysnSetPrice YESNO,
+    ysnTrackPayments YESNO,
+    lngWarehouseFilter SMALLINT,
+    ysnModifySerialNumber YESNO,
+    curMileagePrice CURRENCY,
+    ysnAddBillToRequester YESNO,
+    sDefaultDocumentPath TEXT,
+    lngPartLabelTypeID SMALLINT,
+    lngInvoiceID_Cons SMALLINT,
+    ysnUseSECGL YESNO,
+    dblYieldWarningPercentage DOUBLE,
+    lngDefaultAlertDays INT,
+    lngYieldTrackerType INT,
+    ysnAllShipToTaxes YESNO,
+    lngDefaultPBSort INT,
+    intCustomerSearch SMALLINT,
+    ysnQCTaskType YESNO,
+    ysnQCMultiTech YESNO,
+    memOneTimeDesc TEXT
+);
+
+CREATE TABLE tblPreferencesEmail (
+    lngEmailApp INT,
+    lngAttachFileType TEXT,
+    strAttachFileVersion TEXT,
+    strAttachFilePathInv TEXT,
+    strAttachFilePathPO TEXT,
+    strAttachFilePathSC TEXT,
+    strAttachFilePathSO TEXT,
+    strAttachFilePathTask TEXT,
+    strInvSubject TEXT,
+    strPOSubject TEXT,
+    strSCSubject TEXT,
+    strSOSubject TEXT,
+    strTaskSubject TEXT,
+    strPrinterName TEXT,
+    strDriverName TEXT,
+    strDriverPort TEXT,
+    lngSleepInterval INT,
+    ysnDelete YESNO,
+    sFaxServer TEXT,
+    MDSubject TEXT,
+    MDBodyEnd TEXT,
+    MDAutoMsg TEXT,
+    MDBody TEXT,
+    ysnShowCPURL YESNO,
+    strReplyAddress TEXT,
+    ysnIncludeNewMeterReadings YESNO,
+    strInvBody TEXT,
+    strPOBody TEXT,
+    strSOBody TEXT,
+    strSCBody TEXT,
+    strTaskBody TEXT,
+    strAttachFilePathStat TEXT,
+    strStatSubject TEXT,
+    strStatBody TEXT,
+    intInternalSendingType SMALLINT,
+    sInternalEmail TEXT
+);
+
+CREATE TABLE tblPreferencesPaging (
+    ysnCustomerID YESNO,
+    ysnCompanyName YESNO,
+    ysnCompanyAddress YESNO,
+    ysnLastCallComments YESNO,
+    ysnRequester YESNO,
+    ysnSerialNumber YESNO,
+    ysnModelNumber YESNO,
+    ysnUnitID YESNO,
+    ysnLocation YESNO,
+    ysnLastMeterReading YESNO,
+    ysnProblemDescription YESNO,
+    ysnTargetTime YESNO,
+    strPathToPagerApp TEXT,
+    strPagerService TEXT,
+    ysnCallType YESNO,
+    ysnTaskNumber YESNO,
+    ysnContractID YESNO,
+    ysnContractType YESNO,
+    ysnPMDue YESNO,
+    ContractEndDate YESNO,
+    SMTPHost TEXT,
+    SMTPPort INT,
+    SMTPTimeout INT,
+    SMTPAuthenticate YESNO,
+    SMTPSenderAddress TEXT,
+    SMTPSenderName TEXT,
+    SMTPSubjectText TEXT,
+    nSubjectData SMALLINT,
+    SMTPUserName TEXT,
+    SMTPPassword TEXT,
+    ysnRequesterPhone YESNO,
+    ysnSSL YESNO,
+    ysnPriority YESNO,
+    ysnCustomerPO YESNO
+);
+
+CREATE TABLE tblPreferencesDefaultReports (
+    LogoFilePath TEXT,
+    ysnShowCompanyName YESNO,
+    sCRMReportPath_UNC TEXT,
+    sCRMDatabasePath_UNC TEXT
+);
 
 -- dsServiceTask
 CREATE TABLE tblServiceTask (
@@ -70,6 +239,7 @@ CREATE TABLE tblServiceTask (
     sDiscountPartsDesc TEXT,
     sDiscountLabourDesc TEXT
 );
+
 CREATE TABLE tblServiceRequest (
     lngServiceRequestID INTEGER PRIMARY KEY,
     strShipTo TEXT,
@@ -89,6 +259,7 @@ CREATE TABLE tblServiceRequest (
     memNotes MEMO,
     strSalesOrderNumber TEXT
 );
+
 CREATE TABLE tblServiceRequestType (
     lngServiceRequestTypeID INTEGER PRIMARY KEY,
     strServiceCode TEXT,
@@ -96,12 +267,14 @@ CREATE TABLE tblServiceRequestType (
     intSortOrder SMALLINT,
     lngServiceTaskTypeIDDefault INT
 );
+
 CREATE TABLE tblServiceTaskType (
     lngServiceTaskTypeID INTEGER PRIMARY KEY,
     strServiceCode TEXT,
     strDescription TEXT,
     intSortOrder SMALLINT
 );
+
 CREATE TABLE tblCustomers (
     CustomerID TEXT PRIMARY KEY,
     CompanyName TEXT,
@@ -149,6 +322,7 @@ CREATE TABLE tblCustomers (
     dtmStartDate DATETIME,
     strWebsite TEXT
 );
+
 CREATE TABLE tblRequester (
     RequesterID INTEGER PRIMARY KEY,
     CustomerID TEXT,
@@ -171,6 +345,7 @@ CREATE TABLE tblRequester (
     lngBillToRequester INT,
     ysnActive YESNO
 );
+
 CREATE TABLE tblServiceTaskTech (
     lngServiceTaskTechID INTEGER PRIMARY KEY,
     lngServiceTaskID INT,
@@ -193,6 +368,7 @@ CREATE TABLE tblServiceTaskTech (
     ysnCalculateMileage YESNO,
     ysnWebClosed YESNO
 );
+
 CREATE TABLE tblProviders (
     ProviderID TEXT PRIMARY KEY,
     ProviderName TEXT,
@@ -209,6 +385,7 @@ CREATE TABLE tblProviders (
     WarehouseID TEXT,
     sPIN TEXT
 );
+
 CREATE TABLE tblServiceEquipment (
     lngSEID INTEGER PRIMARY KEY,
     strSerialNumber TEXT,
@@ -250,6 +427,7 @@ CREATE TABLE tblServiceEquipment (
     lngRequesterID INT,
     ysnSECompanyOwned YESNO
 );
+
 CREATE TABLE tblMCMN (
     lngMCMNID INTEGER PRIMARY KEY,
     strModelClass TEXT,
@@ -269,6 +447,7 @@ CREATE TABLE tblMCMN (
     lngDefaultRequestPMTypeID INT,
     ysnPMFixedSchedule YESNO
 );
+
 CREATE TABLE tblServiceEquipmentContract (
     lngSECID INTEGER PRIMARY KEY,
     lngSEID INT,
@@ -325,6 +504,7 @@ CREATE TABLE tblServiceEquipmentContract (
     dblAdditionalRenewalRate DOUBLE,
     dblMeterRenewalRate DOUBLE
 );
+
 CREATE TABLE tblServiceEquipmentContractMeterConsolidated (
     lngSECMConID INTEGER PRIMARY KEY,
     lngSECID INT,
@@ -332,6 +512,7 @@ CREATE TABLE tblServiceEquipmentContractMeterConsolidated (
     intNumDaysCallBuffer SMALLINT,
     dblOverage CURRENCY
 );
+
 CREATE TABLE tblMillennium (
     strCompanyName TEXT,
     sngVersion DOUBLE,
@@ -348,91 +529,4 @@ CREATE TABLE tblMillennium (
     intMinorRevision SMALLINT,
     DTMCONVERTED DATETIME,
     intInternal SMALLINT
-);
-CREATE TABLE tblPreferences (
-    [Company Name] TEXT,
-    Slogan TEXT,
-    [Invoice Contact] TEXT,
-    [Purchase Order Contact] TEXT,
-    Street TEXT,
-    Suite TEXT,
-    [City State Zip Code] TEXT,
-    [Fed Tax ID] TEXT,
-    [Invoice Numbering] DOUBLE,
-    [PO Numbering] DOUBLE,
-    [Sales Order Numbering] DOUBLE,
-    MultiWarehouse YESNO,
-    lngDefaultCustomerTaxGroup INT,
-    ysnViewCost YESNO,
-    lngServiceTaxCategoryID INT,
-    lngDefaultSupplierTaxGroup INT,
-    lngDefaultLabourTaxCat INT,
-    lngDefaultTravelTaxCat INT,
-    lngDefaultContractTaxCat INT,
-    lngServiceDeptTaxGroup INT,
-    intPeriodBillingTaxGroup SMALLINT,
-    lngWorkOrderID SMALLINT,
-    intDefaultLabourIncludedFlag SMALLINT,
-    intDefaultTravelIncludedFlag SMALLINT,
-    intDefaultLabourSurchargeFlag SMALLINT,
-    intDefaultTravelSurchargeFlag SMALLINT,
-    strDefaultLabourRateID TEXT,
-    strDefaultTravelRateID TEXT,
-    lngDefaultPartsTaxCat INT,
-    intIFF SMALLINT,
-    dblDefaultLabourSurcharge CURRENCY,
-    dblDefaultTravelSurcharge CURRENCY,
-    [Phone Number] TEXT,
-    [Fax Number] TEXT,
-    ysnTaxOnTax YESNO,
-    intServiceBillingTaxGroup SMALLINT,
-    lngInvoiceID_I SMALLINT,
-    lngInvoiceID_SB SMALLINT,
-    lngInvoiceID_PB SMALLINT,
-    lngPurchaseOrderID SMALLINT,
-    lngTechSheetID INT,
-    lngServiceContractID INT,
-    lngSalesOrderID INT,
-    ysnTaxByLineItem YESNO,
-    ysnMultipleZoneCharge YESNO,
-    strDefaultPhoneMask TEXT,
-    strDefaultCustomerPaymentTerm TEXT,
-    strDefaultSupplierPaymentTerm TEXT,
-    ysnSalesOrderUseMainWH YESNO,
-    memFormattedAddress MEMO,
-    lngDefaultTaskPMTypeID INT,
-    lngDefaultRequestPMTypeID INT,
-    lngDefaultPMPriorityID INT,
-    lngDefaultTaskPriorityID INT,
-    strDefaultTaskProviderID TEXT,
-    ysnOnlyShowPMsOnContract SMALLINT,
-    ysnForcePartsIncluded YESNO,
-    lngPMID INT,
-    lngPSID INT,
-    sMeterNoticeURL TEXT,
-    [Consolidated Numbering] DOUBLE,
-    dblMileageRate CURRENCY,
-    ysnCalculateMileage YESNO,
-    memBankingInfo MEMO,
-    ysnSetPrice YESNO,
-    ysnTrackPayments YESNO,
-    lngWarehouseFilter SMALLINT,
-    ysnModifySerialNumber YESNO,
-    curMileagePrice CURRENCY,
-    ysnAddBillToRequester YESNO,
-    sDefaultDocumentPath TEXT,
-    lngPartLabelTypeID SMALLINT,
-    lngInvoiceID_Cons SMALLINT,
-    ysnUseSECGL YESNO,
-    dblYieldWarningPercentage DOUBLE,
-    lngDefaultAlertDays INT,
-    lngYieldTrackerType INT,
-    ysnAllShipToTaxes YESNO,
-    lngDefaultPBSort INT
-);
-CREATE TABLE tblPreferencesDefaultReports (
-    LogoFilePath TEXT,
-    ysnShowCompanyName YESNO,
-    sCRMReportPath_UNC TEXT,
-    sCRMDatabasePath_UNC TEXT
 );

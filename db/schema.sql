@@ -173,3 +173,23 @@ CREATE TABLE tblPreferencesDefaultReports (
     sCRMDatabasePath_UNC TEXT
 );
 
+-- tblMillennium: dsServiceTask, dsPurchaseOrder (15 columns) and dsLicense (ysnConCheck)
+CREATE TABLE tblMillennium (
+    strCompanyName TEXT,
+    sngVersion SINGLE,
+    dblRevision SINGLE,
+    intAdminVersion SMALLINT,
+    intAdminRevision SMALLINT,
+    intAdminMinorRevision SMALLINT,
+    lngPPPExpirationDay INT,
+    lngPPPExpirationMonth INT,
+    lngPPPExpirationYear INT,
+    sngReportVersion SMALLINT,
+    dblReportRevision DOUBLE,
+    lngCodeEntryNumber INT,
+    intMinorRevision SMALLINT,
+    DTMCONVERTED DATETIME,
+    intInternal SMALLINT,
+    ysnConCheck YESNO
+);
+

@@ -173,6 +173,26 @@ CREATE TABLE tblPreferencesDefaultReports (
     sCRMDatabasePath_UNC TEXT
 );
 
+-- tblMillennium: dsServiceTask, dsPurchaseOrder (15 columns) and dsLicense (ysnConCheck)
+CREATE TABLE tblMillennium (
+    strCompanyName TEXT,
+    sngVersion SINGLE,
+    dblRevision SINGLE,
+    intAdminVersion SMALLINT,
+    intAdminRevision SMALLINT,
+    intAdminMinorRevision SMALLINT,
+    lngPPPExpirationDay INT,
+    lngPPPExpirationMonth INT,
+    lngPPPExpirationYear INT,
+    sngReportVersion SMALLINT,
+    dblReportRevision DOUBLE,
+    lngCodeEntryNumber INT,
+    intMinorRevision SMALLINT,
+    DTMCONVERTED DATETIME,
+    intInternal SMALLINT,
+    ysnConCheck YESNO
+);
+
 -- dsServiceTask
 CREATE TABLE tblServiceTask (
     lngServiceTaskID INTEGER PRIMARY KEY,
@@ -511,22 +531,4 @@ CREATE TABLE tblServiceEquipmentContractMeterConsolidated (
     strMeterName TEXT,
     intNumDaysCallBuffer SMALLINT,
     dblOverage CURRENCY
-);
-
-CREATE TABLE tblMillennium (
-    strCompanyName TEXT,
-    sngVersion DOUBLE,
-    dblRevision DOUBLE,
-    intAdminVersion SMALLINT,
-    intAdminRevision SMALLINT,
-    intAdminMinorRevision SMALLINT,
-    lngPPPExpirationDay INT,
-    lngPPPExpirationMonth INT,
-    lngPPPExpirationYear INT,
-    sngReportVersion SMALLINT,
-    dblReportRevision DOUBLE,
-    lngCodeEntryNumber INT,
-    intMinorRevision SMALLINT,
-    DTMCONVERTED DATETIME,
-    intInternal SMALLINT
 );

@@ -2,20 +2,10 @@ namespace LorveVik {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsPurchaseOrder")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class dsPurchaseOrder : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblPreferencesDataTable : global::System.Data.TypedTableBase<tblPreferencesRow> {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
@@ -219,8 +209,8 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.tblPreferencesRowChanged != null)) {
-                    this.tblPreferencesRowChanged(this, new tblPreferencesRowChangeEvent(((tblPreferencesRow)(e.Row)), e.Action));
+                if ((this.abd != null)) {
+                    this.abd(this, new tblPreferencesRowChangeEvent(((tblPreferencesRow)(e.Row)), e.Action));
                 }
             }
             /// <summary>
@@ -229,8 +219,8 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.tblPreferencesRowChanging != null)) {
-                    this.tblPreferencesRowChanging(this, new tblPreferencesRowChangeEvent(((tblPreferencesRow)(e.Row)), e.Action));
+                if ((this.abc != null)) {
+                    this.abc(this, new tblPreferencesRowChangeEvent(((tblPreferencesRow)(e.Row)), e.Action));
                 }
             }
             /// <summary>
@@ -239,8 +229,8 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.tblPreferencesRowDeleted != null)) {
-                    this.tblPreferencesRowDeleted(this, new tblPreferencesRowChangeEvent(((tblPreferencesRow)(e.Row)), e.Action));
+                if ((this.abf != null)) {
+                    this.abf(this, new tblPreferencesRowChangeEvent(((tblPreferencesRow)(e.Row)), e.Action));
                 }
             }
             /// <summary>
@@ -249,8 +239,8 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.tblPreferencesRowDeleting != null)) {
-                    this.tblPreferencesRowDeleting(this, new tblPreferencesRowChangeEvent(((tblPreferencesRow)(e.Row)), e.Action));
+                if ((this.abe != null)) {
+                    this.abe(this, new tblPreferencesRowChangeEvent(((tblPreferencesRow)(e.Row)), e.Action));
                 }
             }
             /// <summary>

@@ -119,6 +119,8 @@ namespace LorveVik
                 // Filled only when the purchase order exists.
                 ta_tblPONextNumber.Fill(dspurchaseOrder.tblPONextNumber);
             }
+            // Set flagClassLoaded
+            flagClassLoaded = true;
         }
 
         /// <summary>

@@ -532,3 +532,34 @@ CREATE TABLE tblServiceEquipmentContractMeterConsolidated (
     intNumDaysCallBuffer SMALLINT,
     dblOverage CURRENCY
 );
+
+-- dsReportsDefinition
+CREATE TABLE tblReport (
+    lngID INTEGER PRIMARY KEY,
+    sDescription TEXT,
+    sReportPath TEXT,
+    lngGroupID INT,
+    lngReportTypeID INT,
+    ReportName TEXT,
+    ysnDisplay YESNO,
+    lngCategoryID INT,
+    ysnXMLDataSet YESNO,
+    lngDateIdentifier INT,
+    lngExtended INT,
+    lngDateRangeField INT,
+    lngStatusType INT
+);
+CREATE TABLE tblReportCategory (
+    Category DOUBLE PRIMARY KEY,
+    CategoryName TEXT
+);
+CREATE TABLE tblReportGroup (
+    lngGroupID INTEGER PRIMARY KEY,
+    sDescription TEXT
+);
+CREATE TABLE tblReportType (
+    lngReportTypeID INT PRIMARY KEY,
+    sType TEXT,
+    lngDefaultID INT
+);
+

@@ -6,18 +6,8 @@ namespace LorveVik {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsInvoiceEmail")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsInvoiceEmail : global::System.Data.DataSet {
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class tblServiceTaskDataTable : global::System.Data.TypedTableBase<tblServiceTaskRow> {
 
 
@@ -193,32 +183,32 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.tblServiceTaskRowChanged != null)) {
-                    this.tblServiceTaskRowChanged(this, new tblServiceTaskRowChangeEvent(((tblServiceTaskRow)(e.Row)), e.Action));
+                if ((this.abx != null)) {
+                    this.abx(this, new tblServiceTaskRowChangeEvent(((tblServiceTaskRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.tblServiceTaskRowChanging != null)) {
-                    this.tblServiceTaskRowChanging(this, new tblServiceTaskRowChangeEvent(((tblServiceTaskRow)(e.Row)), e.Action));
+                if ((this.abw != null)) {
+                    this.abw(this, new tblServiceTaskRowChangeEvent(((tblServiceTaskRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.tblServiceTaskRowDeleted != null)) {
-                    this.tblServiceTaskRowDeleted(this, new tblServiceTaskRowChangeEvent(((tblServiceTaskRow)(e.Row)), e.Action));
+                if ((this.abz != null)) {
+                    this.abz(this, new tblServiceTaskRowChangeEvent(((tblServiceTaskRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.tblServiceTaskRowDeleting != null)) {
-                    this.tblServiceTaskRowDeleting(this, new tblServiceTaskRowChangeEvent(((tblServiceTaskRow)(e.Row)), e.Action));
+                if ((this.aby != null)) {
+                    this.aby(this, new tblServiceTaskRowChangeEvent(((tblServiceTaskRow)(e.Row)), e.Action));
                 }
             }
             

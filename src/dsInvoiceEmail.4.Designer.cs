@@ -158,32 +158,32 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.acb != null)) {
-                    this.acb(this, new tblServiceTaskTechRowChangeEvent(((tblServiceTaskTechRow)(e.Row)), e.Action));
+                if ((this.tblServiceTaskTechRowChanged != null)) {
+                    this.tblServiceTaskTechRowChanged(this, new tblServiceTaskTechRowChangeEvent(((tblServiceTaskTechRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.aca != null)) {
-                    this.aca(this, new tblServiceTaskTechRowChangeEvent(((tblServiceTaskTechRow)(e.Row)), e.Action));
+                if ((this.tblServiceTaskTechRowChanging != null)) {
+                    this.tblServiceTaskTechRowChanging(this, new tblServiceTaskTechRowChangeEvent(((tblServiceTaskTechRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.acd != null)) {
-                    this.acd(this, new tblServiceTaskTechRowChangeEvent(((tblServiceTaskTechRow)(e.Row)), e.Action));
+                if ((this.tblServiceTaskTechRowDeleted != null)) {
+                    this.tblServiceTaskTechRowDeleted(this, new tblServiceTaskTechRowChangeEvent(((tblServiceTaskTechRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.acc != null)) {
-                    this.acc(this, new tblServiceTaskTechRowChangeEvent(((tblServiceTaskTechRow)(e.Row)), e.Action));
+                if ((this.tblServiceTaskTechRowDeleting != null)) {
+                    this.tblServiceTaskTechRowDeleting(this, new tblServiceTaskTechRowChangeEvent(((tblServiceTaskTechRow)(e.Row)), e.Action));
                 }
             }
             

@@ -1,19 +1,10 @@
 namespace LorveVik {
     
     
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsInvoiceEmail")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class dsInvoiceEmail : global::System.Data.DataSet {
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblServiceTaskRow : global::System.Data.DataRow {
 
-            private tblServiceTaskDataTable tabletblServiceTask;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal dblLabourSurcharge {

@@ -323,9 +323,8 @@ namespace LorveVik
             // Every provider row loaded is listed.
             foreach (dsInvoiceEmail.tblProvidersRow r in dsinvoiceemail.tblProviders)
             {
-                // The null check is on ProviderLogin but ProviderName is what is read, so a null
-                // ProviderName with a non-null login throws.
-                provderLogin = r.IsProviderLoginNull() ? string.Empty : r.ProviderName;
+                // A null ProviderName becomes an empty string.
+                provderLogin = r.IsProviderNameNull() ? string.Empty : r.ProviderName;
                 // A null email becomes an empty string.
                 providerEmail = r.IsstrEmailNull() ? string.Empty : r.strEmail;
                 // Added with type Provider.

@@ -193,79 +193,7 @@ CREATE TABLE tblMillennium (
     ysnConCheck YESNO
 );
 
-
--- dsInvoiceEmail
-CREATE TABLE tblCustomers (
-    CustomerID TEXT PRIMARY KEY,
-    CompanyName TEXT,
-    TypeofCustomer TEXT,
-    Address1 TEXT,
-    Address2 TEXT,
-    City TEXT,
-    ZipCode TEXT,
-    Country TEXT,
-    strRegionID TEXT,
-    EMail TEXT,
-    TaxGroupID INT,
-    DiscountPercent SINGLE,
-    Active YESNO,
-    QtyPricing YESNO,
-    PriceID TEXT,
-    Comments MEMO,
-    ysnCreditHold YESNO,
-    strHeldBy TEXT,
-    dtmHeldDate DATETIME,
-    strDefaultPaymentTerm TEXT,
-    lngCustomerID INT,
-    Phone TEXT,
-    Fax TEXT,
-    OtherPhone TEXT,
-    ysnModified YESNO,
-    CreditLimit CURRENCY,
-    ysnSometimesBillto YESNO,
-    strAttention TEXT,
-    intLabourSurchargeFlag SMALLINT,
-    intTravelSurchargeFlag SMALLINT,
-    dblLabourSurcharge CURRENCY,
-    dblTravelSurcharge CURRENCY,
-    strPhoneNumber TEXT,
-    strFaxNumber TEXT,
-    ysnExported YESNO,
-    State TEXT,
-    strSalesperson TEXT,
-    sCustomerPassword TEXT,
-    ysnWebActive YESNO,
-    lngPaymentTypeID INT,
-    intBillingMethod SMALLINT,
-    intLongDistance SMALLINT,
-    ysnProspect YESNO,
-    dtmStartDate DATETIME,
-    strWebsite TEXT
-);
-
-CREATE TABLE tblRequester (
-    RequesterID INTEGER PRIMARY KEY,
-    CustomerID TEXT,
-    FirstName TEXT,
-    MiddleInitial TEXT,
-    LastName TEXT,
-    Comments MEMO,
-    strPhoneNumber TEXT,
-    Phone TEXT,
-    intExtension INT,
-    ysnMainContact YESNO,
-    RequesterFax TEXT,
-    strRequesterFaxNumber TEXT,
-    RequesterOtherPhone TEXT,
-    strRequesterOtherPhone TEXT,
-    RequesterPager TEXT,
-    strRequesterPager TEXT,
-    strRequesterEmail TEXT,
-    strRequesterTitle TEXT,
-    lngBillToRequester INT,
-    ysnActive YESNO
-);
-
+-- dsServiceTask
 CREATE TABLE tblServiceTask (
     lngServiceTaskID INTEGER PRIMARY KEY,
     strServiceTaskNumber TEXT,
@@ -332,6 +260,112 @@ CREATE TABLE tblServiceTask (
     sDiscountLabourDesc TEXT
 );
 
+CREATE TABLE tblServiceRequest (
+    lngServiceRequestID INTEGER PRIMARY KEY,
+    strShipTo TEXT,
+    strBillTo TEXT,
+    lngRequesterID INT,
+    lngServiceRequestTypeID INT,
+    dtmServiceRequestStartDate DATETIME,
+    dblServiceRequestStartTime DOUBLE,
+    dtmServiceRequestEndDate DATETIME,
+    dblServiceRequestEndTime DOUBLE,
+    memDescription MEMO,
+    memNextRequestComments MEMO,
+    memLastRequestComments MEMO,
+    ysnFollowUpRequired YESNO,
+    ysnFollowUpCompleted YESNO,
+    ysnOpen YESNO,
+    memNotes MEMO,
+    strSalesOrderNumber TEXT
+);
+
+CREATE TABLE tblServiceRequestType (
+    lngServiceRequestTypeID INTEGER PRIMARY KEY,
+    strServiceCode TEXT,
+    strDescription TEXT,
+    intSortOrder SMALLINT,
+    lngServiceTaskTypeIDDefault INT
+);
+
+CREATE TABLE tblServiceTaskType (
+    lngServiceTaskTypeID INTEGER PRIMARY KEY,
+    strServiceCode TEXT,
+    strDescription TEXT,
+    intSortOrder SMALLINT
+);
+
+CREATE TABLE tblCustomers (
+    CustomerID TEXT PRIMARY KEY,
+    CompanyName TEXT,
+    TypeofCustomer TEXT,
+    Address1 TEXT,
+    Address2 TEXT,
+    City TEXT,
+    ZipCode TEXT,
+    Country TEXT,
+    strRegionID TEXT,
+    EMail TEXT,
+    TaxGroupID INT,
+    DiscountPercent DOUBLE,
+    Active YESNO,
+    QtyPricing YESNO,
+    PriceID TEXT,
+    Comments MEMO,
+    ysnCreditHold YESNO,
+    strHeldBy TEXT,
+    dtmHeldDate DATETIME,
+    strDefaultPaymentTerm TEXT,
+    lngCustomerID INT,
+    Phone TEXT,
+    Fax TEXT,
+    OtherPhone TEXT,
+    ysnModified YESNO,
+    CreditLimit CURRENCY,
+    ysnSometimesBillto YESNO,
+    strAttention TEXT,
+    intLabourSurchargeFlag SMALLINT,
+    intTravelSurchargeFlag SMALLINT,
+    dblLabourSurcharge CURRENCY,
+    dblTravelSurcharge CURRENCY,
+    strPhoneNumber TEXT,
+    strFaxNumber TEXT,
+    ysnExported YESNO,
+    State TEXT,
+    strSalesperson TEXT,
+    sCustomerPassword TEXT,
+    ysnWebActive YESNO,
+    lngPaymentTypeID INT,
+    intBillingMethod SMALLINT,
+    intLongDistance SMALLINT,
+    ysnProspect YESNO,
+    dtmStartDate DATETIME,
+    strWebsite TEXT
+);
+
+CREATE TABLE tblRequester (
+    RequesterID INTEGER PRIMARY KEY,
+    CustomerID TEXT,
+    FirstName TEXT,
+    MiddleInitial TEXT,
+    LastName TEXT,
+    Comments MEMO,
+    strPhoneNumber TEXT,
+    Phone TEXT,
+    intExtension INT,
+    ysnMainContact YESNO,
+    RequesterFax TEXT,
+    strRequesterFaxNumber TEXT,
+    RequesterOtherPhone TEXT,
+    strRequesterOtherPhone TEXT,
+    RequesterPager TEXT,
+    strRequesterPager TEXT,
+    strRequesterEmail TEXT,
+    strRequesterTitle TEXT,
+    lngBillToRequester INT,
+    ysnActive YESNO
+);
+
 CREATE TABLE tblServiceTaskTech (
     lngServiceTaskTechID INTEGER PRIMARY KEY,
     lngServiceTaskID INT,
@@ -372,6 +406,164 @@ CREATE TABLE tblProviders (
     sPIN TEXT
 );
 
+CREATE TABLE tblServiceEquipment (
+    lngSEID INTEGER PRIMARY KEY,
+    strSerialNumber TEXT,
+    strUnitID TEXT,
+    strDescription TEXT,
+    strCustomerID TEXT,
+    dtmMWEDate DATETIME,
+    strLocation TEXT,
+    strModemNumber TEXT,
+    dtmInstallDate DATETIME,
+    dtmPurchaseDate DATETIME,
+    lngPMDays INT,
+    dtmPMLastDate DATETIME,
+    dtmLastServiceDate DATETIME,
+    memNextCallComments MEMO,
+    strSupplierID TEXT,
+    ysnActive YESNO,
+    ysnMetered YESNO,
+    strLabourRateID TEXT,
+    strTravelRateID TEXT,
+    intLabourIncludedFlag SMALLINT,
+    intTravelIncludedFlag SMALLINT,
+    intLabourSurchargeFlag SMALLINT,
+    intTravelSurchargeFlag SMALLINT,
+    intPMFrequencyFlag SMALLINT,
+    strPMPeriod TEXT,
+    dtmPMStartDate DATETIME,
+    lngPMClicks INT,
+    lngPMLastMeter INT,
+    dblCost CURRENCY,
+    dblLabourSurcharge CURRENCY,
+    dblTravelSurcharge CURRENCY,
+    lngMCMNID INT,
+    dblMileagePrice CURRENCY,
+    ysnPMFixedSchedule YESNO,
+    ysnChild YESNO,
+    strIPAddress TEXT,
+    strSEEmail TEXT,
+    lngRequesterID INT,
+    ysnSECompanyOwned YESNO
+);
+
+CREATE TABLE tblMCMN (
+    lngMCMNID INTEGER PRIMARY KEY,
+    strModelClass TEXT,
+    strModelNumber TEXT,
+    strDescription TEXT,
+    strManufacturer TEXT,
+    ysnMetered SMALLINT,
+    memComments MEMO,
+    intProblemAlertDays SMALLINT,
+    intCallBackDays SMALLINT,
+    intPMFrequencyFlag SMALLINT,
+    intPMDays SMALLINT,
+    lngPMClicks INT,
+    strPMPeriod TEXT,
+    curContractValue CURRENCY,
+    lngDefaultTaskPMTypeID INT,
+    lngDefaultRequestPMTypeID INT,
+    ysnPMFixedSchedule YESNO
+);
+
+CREATE TABLE tblServiceEquipmentContract (
+    lngSECID INTEGER PRIMARY KEY,
+    lngSEID INT,
+    strCustomerID TEXT,
+    strContractID TEXT,
+    strDescription TEXT,
+    dtmStartDate DATETIME,
+    dtmEndDate DATETIME,
+    strContractTerm TEXT,
+    strBillingIntervalPeriod TEXT,
+    strBillingIntervalMeter TEXT,
+    intLabourIncludedFlag SMALLINT,
+    intLabourSurchargeFlag SMALLINT,
+    strLabourRateID TEXT,
+    intTravelIncludedFlag SMALLINT,
+    intTravelSurchargeFlag SMALLINT,
+    strTravelRateID TEXT,
+    lngDefaultPriority INT,
+    memServiceContractText MEMO,
+    ysnUseEstimate YESNO,
+    ysnActive YESNO,
+    ysnMetered YESNO,
+    ysnBilled YESNO,
+    ysnZoneCharge YESNO,
+    dblLabourHoursRemaining DOUBLE,
+    dblTravelHoursRemaining DOUBLE,
+    ysnCancelled YESNO,
+    intInterestCompoundPeriodFlag SMALLINT,
+    dblInterestRate DOUBLE,
+    dblBuyOutRate DOUBLE,
+    ysnLease YESNO,
+    ysnPeriodBillingInArrears YESNO,
+    strCustomerPO TEXT,
+    strProviderID TEXT,
+    dblLabourSurcharge CURRENCY,
+    dblTravelSurcharge CURRENCY,
+    dblBaseCharge CURRENCY,
+    dblZoneCharge CURRENCY,
+    dblAccessoryCharge CURRENCY,
+    dblTotalContractValue CURRENCY,
+    dblABTD CURRENCY,
+    dblContractValue CURRENCY,
+    dblLabourHoursIncluded DOUBLE,
+    dblTravelHoursIncluded DOUBLE,
+    strBillToID_PB TEXT,
+    ysnManualZone YESNO,
+    ysnCopyBlock YESNO,
+    strEmailStatus TEXT,
+    ysnEmailAuto YESNO,
+    dblRenewalBaseCharge CURRENCY,
+    ysnArchived YESNO,
+    ysnIgnoreYieldAlerts YESNO,
+    dblBaseRenewalRate DOUBLE,
+    dblAdditionalRenewalRate DOUBLE,
+    dblMeterRenewalRate DOUBLE
+);
+
+CREATE TABLE tblServiceEquipmentContractMeterConsolidated (
+    lngSECMConID INTEGER PRIMARY KEY,
+    lngSECID INT,
+    strMeterName TEXT,
+    intNumDaysCallBuffer SMALLINT,
+    dblOverage CURRENCY
+);
+
+-- dsReportsDefinition
+CREATE TABLE tblReport (
+    lngID INTEGER PRIMARY KEY,
+    sDescription TEXT,
+    sReportPath TEXT,
+    lngGroupID INT,
+    lngReportTypeID INT,
+    ReportName TEXT,
+    ysnDisplay YESNO,
+    lngCategoryID INT,
+    ysnXMLDataSet YESNO,
+    lngDateIdentifier INT,
+    lngExtended INT,
+    lngDateRangeField INT,
+    lngStatusType INT
+);
+CREATE TABLE tblReportCategory (
+    Category DOUBLE PRIMARY KEY,
+    CategoryName TEXT
+);
+CREATE TABLE tblReportGroup (
+    lngGroupID INTEGER PRIMARY KEY,
+    sDescription TEXT
+);
+CREATE TABLE tblReportType (
+    lngReportTypeID INT PRIMARY KEY,
+    sType TEXT,
+    lngDefaultID INT
+);
+
+-- dsInvoiceEmail (its other tables are above, under dsServiceTask)
 CREATE TABLE tblInvoice (
     strInvoiceNumber TEXT PRIMARY KEY,
     strType TEXT,
@@ -434,24 +626,4 @@ CREATE TABLE tblSuppliers (
     strAttention TEXT,
     ysnExported YESNO,
     State TEXT
-);
-
-CREATE TABLE tblServiceRequest (
-    lngServiceRequestID INTEGER PRIMARY KEY,
-    strShipTo TEXT,
-    strBillTo TEXT,
-    lngRequesterID INT,
-    lngServiceRequestTypeID INT,
-    dtmServiceRequestStartDate DATETIME,
-    dblServiceRequestStartTime DOUBLE,
-    dtmServiceRequestEndDate DATETIME,
-    dblServiceRequestEndTime DOUBLE,
-    memDescription MEMO,
-    memNextRequestComments MEMO,
-    memLastRequestComments MEMO,
-    ysnFollowUpRequired YESNO,
-    ysnFollowUpCompleted YESNO,
-    ysnOpen YESNO,
-    memNotes MEMO,
-    strSalesOrderNumber TEXT
 );

@@ -734,3 +734,43 @@ CREATE TABLE tblSuppliers (
     ysnExported YESNO,
     State TEXT
 );
+
+-- dsInvoiceEmail (its other tables are above, under dsServiceTask)
+CREATE TABLE tblInvoice (
+    strInvoiceNumber TEXT PRIMARY KEY,
+    strType TEXT,
+    strBillTo TEXT,
+    strShipTo TEXT,
+    dtmDate DATETIME,
+    strCustomerPO TEXT,
+    strOrderSource TEXT,
+    strPaymentTerms TEXT,
+    strSalesman TEXT,
+    strShippedVia TEXT,
+    memComments MEMO,
+    ysnPrinted YESNO,
+    strStatus TEXT,
+    strSalesOrderNumber TEXT,
+    lngSECID INT,
+    lngSEID INT,
+    ysnExported YESNO,
+    ysnTaxOnTax YESNO,
+    ysnTaxByLineItem YESNO,
+    dblSubTotal CURRENCY,
+    dblOC CURRENCY,
+    dblTax CURRENCY,
+    dblDiscount CURRENCY,
+    lngRecordStatus SMALLINT,
+    dblExpense CURRENCY,
+    lngConsolidateID INT,
+    intProjectInvoiceType SMALLINT,
+    ysnPaidInFull YESNO,
+    ysnArchived YESNO,
+    ysnShipToTax YESNO,
+    lngID INT,
+    ysnSECompanyOwned YESNO,
+    sLastModifiedUser TEXT,
+    dtmLastModified DATETIME,
+    sVoidUser TEXT,
+    iVoidMethod SMALLINT
+);

@@ -176,8 +176,8 @@ CREATE TABLE tblPreferencesDefaultReports (
 -- tblMillennium: dsServiceTask, dsPurchaseOrder (15 columns) and dsLicense (ysnConCheck)
 CREATE TABLE tblMillennium (
     strCompanyName TEXT,
-    sngVersion SINGLE,
-    dblRevision SINGLE,
+    sngVersion REAL,
+    dblRevision REAL,
     intAdminVersion SMALLINT,
     intAdminRevision SMALLINT,
     intAdminMinorRevision SMALLINT,

@@ -176,8 +176,8 @@ CREATE TABLE tblPreferencesDefaultReports (
 -- tblMillennium: dsServiceTask, dsPurchaseOrder (15 columns) and dsLicense (ysnConCheck)
 CREATE TABLE tblMillennium (
     strCompanyName TEXT,
-    sngVersion SINGLE,
-    dblRevision SINGLE,
+    sngVersion REAL,
+    dblRevision REAL,
     intAdminVersion SMALLINT,
     intAdminRevision SMALLINT,
     intAdminMinorRevision SMALLINT,
@@ -733,6 +733,46 @@ CREATE TABLE tblSuppliers (
     strAttention TEXT,
     ysnExported YESNO,
     State TEXT
+);
+
+-- dsInvoiceEmail (its other tables are above, under dsServiceTask)
+CREATE TABLE tblInvoice (
+    strInvoiceNumber TEXT PRIMARY KEY,
+    strType TEXT,
+    strBillTo TEXT,
+    strShipTo TEXT,
+    dtmDate DATETIME,
+    strCustomerPO TEXT,
+    strOrderSource TEXT,
+    strPaymentTerms TEXT,
+    strSalesman TEXT,
+    strShippedVia TEXT,
+    memComments MEMO,
+    ysnPrinted YESNO,
+    strStatus TEXT,
+    strSalesOrderNumber TEXT,
+    lngSECID INT,
+    lngSEID INT,
+    ysnExported YESNO,
+    ysnTaxOnTax YESNO,
+    ysnTaxByLineItem YESNO,
+    dblSubTotal CURRENCY,
+    dblOC CURRENCY,
+    dblTax CURRENCY,
+    dblDiscount CURRENCY,
+    lngRecordStatus SMALLINT,
+    dblExpense CURRENCY,
+    lngConsolidateID INT,
+    intProjectInvoiceType SMALLINT,
+    ysnPaidInFull YESNO,
+    ysnArchived YESNO,
+    ysnShipToTax YESNO,
+    lngID INT,
+    ysnSECompanyOwned YESNO,
+    sLastModifiedUser TEXT,
+    dtmLastModified DATETIME,
+    sVoidUser TEXT,
+    iVoidMethod SMALLINT
 );
 
 -- dsSalesActivity (tblCustomers: see dsServiceTask)

@@ -14,32 +14,32 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.hl != null)) {
-                    this.hl(this, new tblSalesOrderTaxDetailRowChangeEvent(((tblSalesOrderTaxDetailRow)(e.Row)), e.Action));
+                if ((this.tblSalesOrderTaxDetailRowChanged != null)) {
+                    this.tblSalesOrderTaxDetailRowChanged(this, new tblSalesOrderTaxDetailRowChangeEvent(((tblSalesOrderTaxDetailRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.hk != null)) {
-                    this.hk(this, new tblSalesOrderTaxDetailRowChangeEvent(((tblSalesOrderTaxDetailRow)(e.Row)), e.Action));
+                if ((this.tblSalesOrderTaxDetailRowChanging != null)) {
+                    this.tblSalesOrderTaxDetailRowChanging(this, new tblSalesOrderTaxDetailRowChangeEvent(((tblSalesOrderTaxDetailRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.hn != null)) {
-                    this.hn(this, new tblSalesOrderTaxDetailRowChangeEvent(((tblSalesOrderTaxDetailRow)(e.Row)), e.Action));
+                if ((this.tblSalesOrderTaxDetailRowDeleted != null)) {
+                    this.tblSalesOrderTaxDetailRowDeleted(this, new tblSalesOrderTaxDetailRowChangeEvent(((tblSalesOrderTaxDetailRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.hm != null)) {
-                    this.hm(this, new tblSalesOrderTaxDetailRowChangeEvent(((tblSalesOrderTaxDetailRow)(e.Row)), e.Action));
+                if ((this.tblSalesOrderTaxDetailRowDeleting != null)) {
+                    this.tblSalesOrderTaxDetailRowDeleting(this, new tblSalesOrderTaxDetailRowChangeEvent(((tblSalesOrderTaxDetailRow)(e.Row)), e.Action));
                 }
             }
             

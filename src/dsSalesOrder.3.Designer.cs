@@ -13,9 +13,6 @@ namespace LorveVik {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsSalesOrder : global::System.Data.DataSet {
 
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class tblPreferencesDataTable : global::System.Data.TypedTableBase<tblPreferencesRow> {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -11,7 +11,6 @@ namespace LorveVik {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblSalesOrderDataTable : global::System.Data.TypedTableBase<tblSalesOrderRow> {
             
@@ -250,18 +249,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblSalesOrderTypeRow AddtblSalesOrderTypeRow(int lngSalesOrderID, string strDescription, string strReportName) {
-                tblSalesOrderTypeRow rowtblSalesOrderTypeRow = ((tblSalesOrderTypeRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        lngSalesOrderID,
-                        strDescription,
-                        strReportName};
-                rowtblSalesOrderTypeRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblSalesOrderTypeRow);
-                return rowtblSalesOrderTypeRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblSalesOrderTypeDataTable cln = ((tblSalesOrderTypeDataTable)(base.Clone()));
                 cln.InitVars();
@@ -409,7 +396,6 @@ namespace LorveVik {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblSalesOrderKitsDataTable : global::System.Data.TypedTableBase<tblSalesOrderKitsRow> {
             
@@ -571,29 +557,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblSalesOrderKitsRow AddtblSalesOrderKitsRow(int lngLineID, tblSalesOrderRow parenttblSalesOrderRowByrelSalesOrder_Kits, int lngKitID, string strKit, string strKitDesc, string strUnit, double dblTotalQuantityOrdered, decimal dblPrice, decimal dblRetail, decimal dblDiscount, decimal dblTax) {
-                tblSalesOrderKitsRow rowtblSalesOrderKitsRow = ((tblSalesOrderKitsRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        lngLineID,
-                        null,
-                        lngKitID,
-                        strKit,
-                        strKitDesc,
-                        strUnit,
-                        dblTotalQuantityOrdered,
-                        dblPrice,
-                        dblRetail,
-                        dblDiscount,
-                        dblTax};
-                if ((parenttblSalesOrderRowByrelSalesOrder_Kits != null)) {
-                    columnValuesArray[1] = parenttblSalesOrderRowByrelSalesOrder_Kits[0];
-                }
-                rowtblSalesOrderKitsRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblSalesOrderKitsRow);
-                return rowtblSalesOrderKitsRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblSalesOrderKitsRow FindBylngLineID(int lngLineID) {
                 return ((tblSalesOrderKitsRow)(this.Rows.Find(new object[] {
                             lngLineID})));
@@ -710,75 +673,12 @@ namespace LorveVik {
             public void RemovetblSalesOrderKitsRow(tblSalesOrderKitsRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblSalesOrderKitsDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblSalesOrderKitsDetailsDataTable : global::System.Data.TypedTableBase<tblSalesOrderKitsDetailsRow> {
             
@@ -940,29 +840,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblSalesOrderKitsDetailsRow AddtblSalesOrderKitsDetailsRow(int lngLineNumber, tblSalesOrderKitsRow parenttblSalesOrderKitsRowByrelSOKit_KitsDetails, string strItemNumber, string strDescription, string strUnit, double dblTotalQuantityOrdered, bool ysnSerialized, decimal dblPrice, decimal dblRetail, decimal dblDiscount, decimal dblTax) {
-                tblSalesOrderKitsDetailsRow rowtblSalesOrderKitsDetailsRow = ((tblSalesOrderKitsDetailsRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        lngLineNumber,
-                        null,
-                        strItemNumber,
-                        strDescription,
-                        strUnit,
-                        dblTotalQuantityOrdered,
-                        ysnSerialized,
-                        dblPrice,
-                        dblRetail,
-                        dblDiscount,
-                        dblTax};
-                if ((parenttblSalesOrderKitsRowByrelSOKit_KitsDetails != null)) {
-                    columnValuesArray[1] = parenttblSalesOrderKitsRowByrelSOKit_KitsDetails[0];
-                }
-                rowtblSalesOrderKitsDetailsRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblSalesOrderKitsDetailsRow);
-                return rowtblSalesOrderKitsDetailsRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblSalesOrderKitsDetailsRow FindBylngLineNumber(int lngLineNumber) {
                 return ((tblSalesOrderKitsDetailsRow)(this.Rows.Find(new object[] {
                             lngLineNumber})));
@@ -1079,75 +956,12 @@ namespace LorveVik {
             public void RemovetblSalesOrderKitsDetailsRow(tblSalesOrderKitsDetailsRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblSalesOrderKitsDetailsDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblSalesOrderKitsDiscountDataTable : global::System.Data.TypedTableBase<tblSalesOrderKitsDiscountRow> {
             
@@ -1255,23 +1069,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblSalesOrderKitsDiscountRow AddtblSalesOrderKitsDiscountRow(int lngKeyID, tblSalesOrderKitsDetailsRow parenttblSalesOrderKitsDetailsRowByrelSOKitsDetail_Discount, string strDescription, double dblRate, decimal dblAmount) {
-                tblSalesOrderKitsDiscountRow rowtblSalesOrderKitsDiscountRow = ((tblSalesOrderKitsDiscountRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        lngKeyID,
-                        null,
-                        strDescription,
-                        dblRate,
-                        dblAmount};
-                if ((parenttblSalesOrderKitsDetailsRowByrelSOKitsDetail_Discount != null)) {
-                    columnValuesArray[1] = parenttblSalesOrderKitsDetailsRowByrelSOKitsDetail_Discount[0];
-                }
-                rowtblSalesOrderKitsDiscountRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblSalesOrderKitsDiscountRow);
-                return rowtblSalesOrderKitsDiscountRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblSalesOrderKitsDiscountRow FindBylngKeyID(int lngKeyID) {
                 return ((tblSalesOrderKitsDiscountRow)(this.Rows.Find(new object[] {
                             lngKeyID})));
@@ -1370,75 +1167,12 @@ namespace LorveVik {
             public void RemovetblSalesOrderKitsDiscountRow(tblSalesOrderKitsDiscountRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblSalesOrderKitsDiscountDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblSalesOrderKitsTaxDetailDataTable : global::System.Data.TypedTableBase<tblSalesOrderKitsTaxDetailRow> {
             
@@ -1618,31 +1352,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblSalesOrderKitsTaxDetailRow AddtblSalesOrderKitsTaxDetailRow(int lngKeyID, tblSalesOrderKitsDetailsRow parenttblSalesOrderKitsDetailsRowByrelSOKitsDetail_TaxDetail, int lngTaxID, string strTaxName, double dblTaxRate, double dblMinQuantity, double dblMaxQuantity, bool ysnTaxInterval, double dblTax, int intSortOrder, decimal dblMinValue, decimal dblMaxValue, bool ysnTaxValueByQuantity) {
-                tblSalesOrderKitsTaxDetailRow rowtblSalesOrderKitsTaxDetailRow = ((tblSalesOrderKitsTaxDetailRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        lngKeyID,
-                        null,
-                        lngTaxID,
-                        strTaxName,
-                        dblTaxRate,
-                        dblMinQuantity,
-                        dblMaxQuantity,
-                        ysnTaxInterval,
-                        dblTax,
-                        intSortOrder,
-                        dblMinValue,
-                        dblMaxValue,
-                        ysnTaxValueByQuantity};
-                if ((parenttblSalesOrderKitsDetailsRowByrelSOKitsDetail_TaxDetail != null)) {
-                    columnValuesArray[1] = parenttblSalesOrderKitsDetailsRowByrelSOKitsDetail_TaxDetail[0];
-                }
-                rowtblSalesOrderKitsTaxDetailRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblSalesOrderKitsTaxDetailRow);
-                return rowtblSalesOrderKitsTaxDetailRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblSalesOrderKitsTaxDetailRow FindBylngKeyID(int lngKeyID) {
                 return ((tblSalesOrderKitsTaxDetailRow)(this.Rows.Find(new object[] {
                             lngKeyID})));
@@ -1765,75 +1474,12 @@ namespace LorveVik {
             public void RemovetblSalesOrderKitsTaxDetailRow(tblSalesOrderKitsTaxDetailRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblSalesOrderKitsTaxDetailDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblSalesOrderLineItemDataTable : global::System.Data.TypedTableBase<tblSalesOrderLineItemRow> {
             
@@ -2031,33 +1677,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblSalesOrderLineItemRow AddtblSalesOrderLineItemRow(int lngLineNumber, tblSalesOrderRow parenttblSalesOrderRowByrelSalesOrder_LineItem, string strItemNumber, string strDescription, double dblTotalQuantityOrdered, string strUnit, bool ysnSerialized, decimal dblPrice, decimal dblDiscount, decimal dblRetail, decimal dblTax, bool ysnContract, short lngKitID, int lngTaxGroupID, decimal dblPriceConverted) {
-                tblSalesOrderLineItemRow rowtblSalesOrderLineItemRow = ((tblSalesOrderLineItemRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        lngLineNumber,
-                        null,
-                        strItemNumber,
-                        strDescription,
-                        dblTotalQuantityOrdered,
-                        strUnit,
-                        ysnSerialized,
-                        dblPrice,
-                        dblDiscount,
-                        dblRetail,
-                        dblTax,
-                        ysnContract,
-                        lngKitID,
-                        lngTaxGroupID,
-                        dblPriceConverted};
-                if ((parenttblSalesOrderRowByrelSalesOrder_LineItem != null)) {
-                    columnValuesArray[1] = parenttblSalesOrderRowByrelSalesOrder_LineItem[0];
-                }
-                rowtblSalesOrderLineItemRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblSalesOrderLineItemRow);
-                return rowtblSalesOrderLineItemRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblSalesOrderLineItemRow FindBylngLineNumber(int lngLineNumber) {
                 return ((tblSalesOrderLineItemRow)(this.Rows.Find(new object[] {
                             lngLineNumber})));
@@ -2186,75 +1805,12 @@ namespace LorveVik {
             public void RemovetblSalesOrderLineItemRow(tblSalesOrderLineItemRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblSalesOrderLineItemDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblSalesOrderLineItemDiscountDataTable : global::System.Data.TypedTableBase<tblSalesOrderLineItemDiscountRow> {
             
@@ -2362,23 +1918,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblSalesOrderLineItemDiscountRow AddtblSalesOrderLineItemDiscountRow(int lngDiscountID, tblSalesOrderLineItemRow parenttblSalesOrderLineItemRowByrelSOLineItem_Discount, string strDescription, double dblRate, decimal dblAmount) {
-                tblSalesOrderLineItemDiscountRow rowtblSalesOrderLineItemDiscountRow = ((tblSalesOrderLineItemDiscountRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        lngDiscountID,
-                        null,
-                        strDescription,
-                        dblRate,
-                        dblAmount};
-                if ((parenttblSalesOrderLineItemRowByrelSOLineItem_Discount != null)) {
-                    columnValuesArray[1] = parenttblSalesOrderLineItemRowByrelSOLineItem_Discount[0];
-                }
-                rowtblSalesOrderLineItemDiscountRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblSalesOrderLineItemDiscountRow);
-                return rowtblSalesOrderLineItemDiscountRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblSalesOrderLineItemDiscountRow FindBylngDiscountID(int lngDiscountID) {
                 return ((tblSalesOrderLineItemDiscountRow)(this.Rows.Find(new object[] {
                             lngDiscountID})));
@@ -2477,75 +2016,12 @@ namespace LorveVik {
             public void RemovetblSalesOrderLineItemDiscountRow(tblSalesOrderLineItemDiscountRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblSalesOrderLineItemDiscountDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblSalesOrderLineItemTaxDetailDataTable : global::System.Data.TypedTableBase<tblSalesOrderLineItemTaxDetailRow> {
             
@@ -2725,31 +2201,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblSalesOrderLineItemTaxDetailRow AddtblSalesOrderLineItemTaxDetailRow(int lngKeyID, tblSalesOrderLineItemRow parenttblSalesOrderLineItemRowByrelSOLineItem_TaxDetail, int lngTaxID, string strTaxName, double dblTaxRate, double dblMinQuantity, double dblMaxQuantity, bool ysnTaxInterval, double dblTax, int intSortOrder, decimal dblMinValue, decimal dblMaxValue, bool ysnTaxValueByQuantity) {
-                tblSalesOrderLineItemTaxDetailRow rowtblSalesOrderLineItemTaxDetailRow = ((tblSalesOrderLineItemTaxDetailRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        lngKeyID,
-                        null,
-                        lngTaxID,
-                        strTaxName,
-                        dblTaxRate,
-                        dblMinQuantity,
-                        dblMaxQuantity,
-                        ysnTaxInterval,
-                        dblTax,
-                        intSortOrder,
-                        dblMinValue,
-                        dblMaxValue,
-                        ysnTaxValueByQuantity};
-                if ((parenttblSalesOrderLineItemRowByrelSOLineItem_TaxDetail != null)) {
-                    columnValuesArray[1] = parenttblSalesOrderLineItemRowByrelSOLineItem_TaxDetail[0];
-                }
-                rowtblSalesOrderLineItemTaxDetailRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblSalesOrderLineItemTaxDetailRow);
-                return rowtblSalesOrderLineItemTaxDetailRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblSalesOrderLineItemTaxDetailRow FindBylngKeyID(int lngKeyID) {
                 return ((tblSalesOrderLineItemTaxDetailRow)(this.Rows.Find(new object[] {
                             lngKeyID})));
@@ -2872,75 +2323,12 @@ namespace LorveVik {
             public void RemovetblSalesOrderLineItemTaxDetailRow(tblSalesOrderLineItemTaxDetailRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblSalesOrderLineItemTaxDetailDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblSalesOrderNextNumberDataTable : global::System.Data.TypedTableBase<tblSalesOrderNextNumberRow> {
             
@@ -3009,16 +2397,6 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblSalesOrderNextNumberRow(tblSalesOrderNextNumberRow row) {
                 this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblSalesOrderNextNumberRow AddtblSalesOrderNextNumberRow(string NextSalesOrderNumber) {
-                tblSalesOrderNextNumberRow rowtblSalesOrderNextNumberRow = ((tblSalesOrderNextNumberRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        NextSalesOrderNumber};
-                rowtblSalesOrderNextNumberRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblSalesOrderNextNumberRow);
-                return rowtblSalesOrderNextNumberRow;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3095,75 +2473,12 @@ namespace LorveVik {
             public void RemovetblSalesOrderNextNumberRow(tblSalesOrderNextNumberRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblSalesOrderNextNumberDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblSalesOrderOCDataTable : global::System.Data.TypedTableBase<tblSalesOrderOCRow> {
             
@@ -3271,23 +2586,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblSalesOrderOCRow AddtblSalesOrderOCRow(int lngOCID, tblSalesOrderRow parenttblSalesOrderRowByrelSalesOrder_OC, decimal dblAmount, string strDescription, int lngTaxGroupID) {
-                tblSalesOrderOCRow rowtblSalesOrderOCRow = ((tblSalesOrderOCRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        lngOCID,
-                        null,
-                        dblAmount,
-                        strDescription,
-                        lngTaxGroupID};
-                if ((parenttblSalesOrderRowByrelSalesOrder_OC != null)) {
-                    columnValuesArray[1] = parenttblSalesOrderRowByrelSalesOrder_OC[0];
-                }
-                rowtblSalesOrderOCRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblSalesOrderOCRow);
-                return rowtblSalesOrderOCRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblSalesOrderOCRow FindBylngOCID(int lngOCID) {
                 return ((tblSalesOrderOCRow)(this.Rows.Find(new object[] {
                             lngOCID})));
@@ -3386,75 +2684,12 @@ namespace LorveVik {
             public void RemovetblSalesOrderOCRow(tblSalesOrderOCRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblSalesOrderOCDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblSalesOrderOCTaxDetailDataTable : global::System.Data.TypedTableBase<tblSalesOrderOCTaxDetailRow> {
             
@@ -3625,30 +2860,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblSalesOrderOCTaxDetailRow AddtblSalesOrderOCTaxDetailRow(int lngKeyID, tblSalesOrderOCRow parenttblSalesOrderOCRowByrelSOOC_TaxDetail, int lngTaxID, string strTaxName, double dblTaxRate, double dblMinQuantity, double dblMaxQuantity, bool ysnTaxInterval, double dblTax, int intSortOrder, decimal dblMinValue, decimal dblMaxValue) {
-                tblSalesOrderOCTaxDetailRow rowtblSalesOrderOCTaxDetailRow = ((tblSalesOrderOCTaxDetailRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        lngKeyID,
-                        null,
-                        lngTaxID,
-                        strTaxName,
-                        dblTaxRate,
-                        dblMinQuantity,
-                        dblMaxQuantity,
-                        ysnTaxInterval,
-                        dblTax,
-                        intSortOrder,
-                        dblMinValue,
-                        dblMaxValue};
-                if ((parenttblSalesOrderOCRowByrelSOOC_TaxDetail != null)) {
-                    columnValuesArray[1] = parenttblSalesOrderOCRowByrelSOOC_TaxDetail[0];
-                }
-                rowtblSalesOrderOCTaxDetailRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblSalesOrderOCTaxDetailRow);
-                return rowtblSalesOrderOCTaxDetailRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblSalesOrderOCTaxDetailRow FindBylngKeyID(int lngKeyID) {
                 return ((tblSalesOrderOCTaxDetailRow)(this.Rows.Find(new object[] {
                             lngKeyID})));
@@ -3768,75 +2979,12 @@ namespace LorveVik {
             public void RemovetblSalesOrderOCTaxDetailRow(tblSalesOrderOCTaxDetailRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblSalesOrderOCTaxDetailDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblSalesOrderPaymentsDataTable : global::System.Data.TypedTableBase<tblSalesOrderPaymentsRow> {
             
@@ -3953,21 +3101,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblSalesOrderPaymentsRow AddtblSalesOrderPaymentsRow(int lngID, global::System.DateTime dtmDateToBill, double dblPercentComplete, string memNotes, string strSalesOrderNumber, string strInvoiceNumber) {
-                tblSalesOrderPaymentsRow rowtblSalesOrderPaymentsRow = ((tblSalesOrderPaymentsRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        lngID,
-                        dtmDateToBill,
-                        dblPercentComplete,
-                        memNotes,
-                        strSalesOrderNumber,
-                        strInvoiceNumber};
-                rowtblSalesOrderPaymentsRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblSalesOrderPaymentsRow);
-                return rowtblSalesOrderPaymentsRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblSalesOrderPaymentsDataTable cln = ((tblSalesOrderPaymentsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -4056,75 +3189,12 @@ namespace LorveVik {
             public void RemovetblSalesOrderPaymentsRow(tblSalesOrderPaymentsRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblSalesOrderPaymentsDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblSalesOrderTaxDetailDataTable : global::System.Data.TypedTableBase<tblSalesOrderTaxDetailRow> {
             
@@ -4274,28 +3344,6 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblSalesOrderTaxDetailRow(tblSalesOrderTaxDetailRow row) {
                 this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblSalesOrderTaxDetailRow AddtblSalesOrderTaxDetailRow(int lngKeyID, tblSalesOrderRow parenttblSalesOrderRowByrelSalesOrder_TaxDetail, int lngTaxID, string strTaxName, double dblTaxRate, decimal dblMinValue, decimal dblMaxValue, int intSortOrder, bool ysnTaxInterval, double dblTax) {
-                tblSalesOrderTaxDetailRow rowtblSalesOrderTaxDetailRow = ((tblSalesOrderTaxDetailRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        lngKeyID,
-                        null,
-                        lngTaxID,
-                        strTaxName,
-                        dblTaxRate,
-                        dblMinValue,
-                        dblMaxValue,
-                        intSortOrder,
-                        ysnTaxInterval,
-                        dblTax};
-                if ((parenttblSalesOrderRowByrelSalesOrder_TaxDetail != null)) {
-                    columnValuesArray[1] = parenttblSalesOrderRowByrelSalesOrder_TaxDetail[0];
-                }
-                rowtblSalesOrderTaxDetailRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblSalesOrderTaxDetailRow);
-                return rowtblSalesOrderTaxDetailRow;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4486,7 +3534,6 @@ namespace LorveVik {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblPreferencesEmailDataTable : global::System.Data.TypedTableBase<tblPreferencesEmailRow> {
             
@@ -4810,44 +3857,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblPreferencesEmailRow AddtblPreferencesEmailRow(int lngEmailApp, string lngAttachFileType, string strAttachFileVersion, string strAttachFilePathInv, string strAttachFilePathPO, string strAttachFilePathSC, string strAttachFilePathSO, string strAttachFilePathTask, string strInvSubject, string strInvBody, string strPOSubject, string strPOBody, string strSCSubject, string strSCBody, string strSOSubject, string strSOBody, string strTaskSubject, string strTaskBody, string strPrinterName, string strDriverName, string strDriverPort, int lngSleepInterval, bool ysnDelete, string sFaxServer, string MDSubject, string MDBodyEnd, string MDAutoMsg, string MDBody, bool ysnShowCPURL) {
-                tblPreferencesEmailRow rowtblPreferencesEmailRow = ((tblPreferencesEmailRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        lngEmailApp,
-                        lngAttachFileType,
-                        strAttachFileVersion,
-                        strAttachFilePathInv,
-                        strAttachFilePathPO,
-                        strAttachFilePathSC,
-                        strAttachFilePathSO,
-                        strAttachFilePathTask,
-                        strInvSubject,
-                        strInvBody,
-                        strPOSubject,
-                        strPOBody,
-                        strSCSubject,
-                        strSCBody,
-                        strSOSubject,
-                        strSOBody,
-                        strTaskSubject,
-                        strTaskBody,
-                        strPrinterName,
-                        strDriverName,
-                        strDriverPort,
-                        lngSleepInterval,
-                        ysnDelete,
-                        sFaxServer,
-                        MDSubject,
-                        MDBodyEnd,
-                        MDAutoMsg,
-                        MDBody,
-                        ysnShowCPURL};
-                rowtblPreferencesEmailRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblPreferencesEmailRow);
-                return rowtblPreferencesEmailRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblPreferencesEmailDataTable cln = ((tblPreferencesEmailDataTable)(base.Clone()));
                 cln.InitVars();
@@ -5005,75 +4014,12 @@ namespace LorveVik {
             public void RemovetblPreferencesEmailRow(tblPreferencesEmailRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblPreferencesEmailDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblCustomersBillToDataTable : global::System.Data.TypedTableBase<tblCustomersBillToRow> {
             
@@ -5541,60 +4487,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblCustomersBillToRow AddtblCustomersBillToRow(string CustomerID, string CompanyName, string TypeofCustomer, string Address1, string Address2, string City, string ZipCode, string Country, string strRegionID, string EMail, int TaxGroupID, float DiscountPercent, bool Active, bool QtyPricing, string PriceID, string Comments, bool ysnCreditHold, string strHeldBy, global::System.DateTime dtmHeldDate, string strDefaultPaymentTerm, int lngCustomerID, string Phone, string Fax, string OtherPhone, bool ysnModified, decimal CreditLimit, bool ysnSometimesBillto, string strAttention, short intLabourSurchargeFlag, short intTravelSurchargeFlag, decimal dblLabourSurcharge, decimal dblTravelSurcharge, string strPhoneNumber, string strFaxNumber, bool ysnExported, string State, string strSalesperson, string sCustomerPassword, bool ysnWebActive, int lngPaymentTypeID, short intBillingMethod, short intLongDistance, bool ysnProspect, global::System.DateTime dtmStartDate, string strWebsite) {
-                tblCustomersBillToRow rowtblCustomersBillToRow = ((tblCustomersBillToRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        CustomerID,
-                        CompanyName,
-                        TypeofCustomer,
-                        Address1,
-                        Address2,
-                        City,
-                        ZipCode,
-                        Country,
-                        strRegionID,
-                        EMail,
-                        TaxGroupID,
-                        DiscountPercent,
-                        Active,
-                        QtyPricing,
-                        PriceID,
-                        Comments,
-                        ysnCreditHold,
-                        strHeldBy,
-                        dtmHeldDate,
-                        strDefaultPaymentTerm,
-                        lngCustomerID,
-                        Phone,
-                        Fax,
-                        OtherPhone,
-                        ysnModified,
-                        CreditLimit,
-                        ysnSometimesBillto,
-                        strAttention,
-                        intLabourSurchargeFlag,
-                        intTravelSurchargeFlag,
-                        dblLabourSurcharge,
-                        dblTravelSurcharge,
-                        strPhoneNumber,
-                        strFaxNumber,
-                        ysnExported,
-                        State,
-                        strSalesperson,
-                        sCustomerPassword,
-                        ysnWebActive,
-                        lngPaymentTypeID,
-                        intBillingMethod,
-                        intLongDistance,
-                        ysnProspect,
-                        dtmStartDate,
-                        strWebsite};
-                rowtblCustomersBillToRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblCustomersBillToRow);
-                return rowtblCustomersBillToRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblCustomersBillToRow FindByCustomerID(string CustomerID) {
                 return ((tblCustomersBillToRow)(this.Rows.Find(new object[] {
                             CustomerID})));
@@ -5813,75 +4705,12 @@ namespace LorveVik {
             public void RemovetblCustomersBillToRow(tblCustomersBillToRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblCustomersBillToDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblCustomersShipToDataTable : global::System.Data.TypedTableBase<tblCustomersShipToRow> {
             
@@ -6349,60 +5178,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblCustomersShipToRow AddtblCustomersShipToRow(string CustomerID, string CompanyName, string TypeofCustomer, string Address1, string Address2, string City, string ZipCode, string Country, string strRegionID, string EMail, int TaxGroupID, float DiscountPercent, bool Active, bool QtyPricing, string PriceID, string Comments, bool ysnCreditHold, string strHeldBy, global::System.DateTime dtmHeldDate, string strDefaultPaymentTerm, int lngCustomerID, string Phone, string Fax, string OtherPhone, bool ysnModified, decimal CreditLimit, bool ysnSometimesBillto, string strAttention, short intLabourSurchargeFlag, short intTravelSurchargeFlag, decimal dblLabourSurcharge, decimal dblTravelSurcharge, string strPhoneNumber, string strFaxNumber, bool ysnExported, string State, string strSalesperson, string sCustomerPassword, bool ysnWebActive, int lngPaymentTypeID, short intBillingMethod, short intLongDistance, bool ysnProspect, global::System.DateTime dtmStartDate, string strWebsite) {
-                tblCustomersShipToRow rowtblCustomersShipToRow = ((tblCustomersShipToRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        CustomerID,
-                        CompanyName,
-                        TypeofCustomer,
-                        Address1,
-                        Address2,
-                        City,
-                        ZipCode,
-                        Country,
-                        strRegionID,
-                        EMail,
-                        TaxGroupID,
-                        DiscountPercent,
-                        Active,
-                        QtyPricing,
-                        PriceID,
-                        Comments,
-                        ysnCreditHold,
-                        strHeldBy,
-                        dtmHeldDate,
-                        strDefaultPaymentTerm,
-                        lngCustomerID,
-                        Phone,
-                        Fax,
-                        OtherPhone,
-                        ysnModified,
-                        CreditLimit,
-                        ysnSometimesBillto,
-                        strAttention,
-                        intLabourSurchargeFlag,
-                        intTravelSurchargeFlag,
-                        dblLabourSurcharge,
-                        dblTravelSurcharge,
-                        strPhoneNumber,
-                        strFaxNumber,
-                        ysnExported,
-                        State,
-                        strSalesperson,
-                        sCustomerPassword,
-                        ysnWebActive,
-                        lngPaymentTypeID,
-                        intBillingMethod,
-                        intLongDistance,
-                        ysnProspect,
-                        dtmStartDate,
-                        strWebsite};
-                rowtblCustomersShipToRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblCustomersShipToRow);
-                return rowtblCustomersShipToRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblCustomersShipToRow FindByCustomerID(string CustomerID) {
                 return ((tblCustomersShipToRow)(this.Rows.Find(new object[] {
                             CustomerID})));
@@ -6621,75 +5396,12 @@ namespace LorveVik {
             public void RemovetblCustomersShipToRow(tblCustomersShipToRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblCustomersShipToDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblRequesterDataTable : global::System.Data.TypedTableBase<tblRequesterRow> {
             
@@ -6932,35 +5644,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblRequesterRow AddtblRequesterRow(int RequesterID, string CustomerID, string FirstName, string MiddleInitial, string LastName, string Comments, string strPhoneNumber, string Phone, int intExtension, bool ysnMainContact, string RequesterFax, string strRequesterFaxNumber, string RequesterOtherPhone, string strRequesterOtherPhone, string RequesterPager, string strRequesterPager, string strRequesterEmail, string strRequesterTitle, int lngBillToRequester, bool ysnActive) {
-                tblRequesterRow rowtblRequesterRow = ((tblRequesterRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        RequesterID,
-                        CustomerID,
-                        FirstName,
-                        MiddleInitial,
-                        LastName,
-                        Comments,
-                        strPhoneNumber,
-                        Phone,
-                        intExtension,
-                        ysnMainContact,
-                        RequesterFax,
-                        strRequesterFaxNumber,
-                        RequesterOtherPhone,
-                        strRequesterOtherPhone,
-                        RequesterPager,
-                        strRequesterPager,
-                        strRequesterEmail,
-                        strRequesterTitle,
-                        lngBillToRequester,
-                        ysnActive};
-                rowtblRequesterRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblRequesterRow);
-                return rowtblRequesterRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblRequesterRow FindByRequesterID(int RequesterID) {
                 return ((tblRequesterRow)(this.Rows.Find(new object[] {
                             RequesterID})));
@@ -7104,75 +5787,12 @@ namespace LorveVik {
             public void RemovetblRequesterRow(tblRequesterRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblRequesterDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblProvidersDataTable : global::System.Data.TypedTableBase<tblProvidersRow> {
             
@@ -7361,29 +5981,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblProvidersRow AddtblProvidersRow(string ProviderID, string ProviderName, string ProviderPhone, string ProviderLogin, string ProviderPassword, bool Active, string strZoneID, string strPagerPIN, int lngLengthOfPage, string strEmail, bool ysnWebAdmin, decimal dblMileageCost, string WarehouseID, string sPIN) {
-                tblProvidersRow rowtblProvidersRow = ((tblProvidersRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        ProviderID,
-                        ProviderName,
-                        ProviderPhone,
-                        ProviderLogin,
-                        ProviderPassword,
-                        Active,
-                        strZoneID,
-                        strPagerPIN,
-                        lngLengthOfPage,
-                        strEmail,
-                        ysnWebAdmin,
-                        dblMileageCost,
-                        WarehouseID,
-                        sPIN};
-                rowtblProvidersRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblProvidersRow);
-                return rowtblProvidersRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblProvidersRow FindByProviderID(string ProviderID) {
                 return ((tblProvidersRow)(this.Rows.Find(new object[] {
                             ProviderID})));
@@ -7506,75 +6103,12 @@ namespace LorveVik {
             public void RemovetblProvidersRow(tblProvidersRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblProvidersDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblPaymentScheduleTypesDataTable : global::System.Data.TypedTableBase<tblPaymentScheduleTypesRow> {
             
@@ -7655,17 +6189,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblPaymentScheduleTypesRow AddtblPaymentScheduleTypesRow(int lngPaymentScheduleID, string strPaymentSchedule) {
-                tblPaymentScheduleTypesRow rowtblPaymentScheduleTypesRow = ((tblPaymentScheduleTypesRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        lngPaymentScheduleID,
-                        strPaymentSchedule};
-                rowtblPaymentScheduleTypesRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblPaymentScheduleTypesRow);
-                return rowtblPaymentScheduleTypesRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblPaymentScheduleTypesDataTable cln = ((tblPaymentScheduleTypesDataTable)(base.Clone()));
                 cln.InitVars();
@@ -7742,75 +6265,12 @@ namespace LorveVik {
             public void RemovetblPaymentScheduleTypesRow(tblPaymentScheduleTypesRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblPaymentScheduleTypesDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblServiceRequestTypeDataTable : global::System.Data.TypedTableBase<tblServiceRequestTypeRow> {
             
@@ -7918,20 +6378,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblServiceRequestTypeRow AddtblServiceRequestTypeRow(int lngServiceRequestTypeID, string strServiceCode, string strDescription, short intSortOrder, int lngServiceTaskTypeIDDefault) {
-                tblServiceRequestTypeRow rowtblServiceRequestTypeRow = ((tblServiceRequestTypeRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        lngServiceRequestTypeID,
-                        strServiceCode,
-                        strDescription,
-                        intSortOrder,
-                        lngServiceTaskTypeIDDefault};
-                rowtblServiceRequestTypeRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblServiceRequestTypeRow);
-                return rowtblServiceRequestTypeRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblServiceRequestTypeRow FindBylngServiceRequestTypeID(int lngServiceRequestTypeID) {
                 return ((tblServiceRequestTypeRow)(this.Rows.Find(new object[] {
                             lngServiceRequestTypeID})));
@@ -8030,75 +6476,12 @@ namespace LorveVik {
             public void RemovetblServiceRequestTypeRow(tblServiceRequestTypeRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblServiceRequestTypeDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblPreferencesDefaultReportsDataTable : global::System.Data.TypedTableBase<tblPreferencesDefaultReportsRow> {
             
@@ -8197,19 +6580,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblPreferencesDefaultReportsRow AddtblPreferencesDefaultReportsRow(string LogoFilePath, bool ysnShowCompanyName, string sCRMReportPath_UNC, string sCRMDatabasePath_UNC) {
-                tblPreferencesDefaultReportsRow rowtblPreferencesDefaultReportsRow = ((tblPreferencesDefaultReportsRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        LogoFilePath,
-                        ysnShowCompanyName,
-                        sCRMReportPath_UNC,
-                        sCRMDatabasePath_UNC};
-                rowtblPreferencesDefaultReportsRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblPreferencesDefaultReportsRow);
-                return rowtblPreferencesDefaultReportsRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblPreferencesDefaultReportsDataTable cln = ((tblPreferencesDefaultReportsDataTable)(base.Clone()));
                 cln.InitVars();
@@ -8292,75 +6662,12 @@ namespace LorveVik {
             public void RemovetblPreferencesDefaultReportsRow(tblPreferencesDefaultReportsRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblPreferencesDefaultReportsDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblMillenniumDataTable : global::System.Data.TypedTableBase<tblMillenniumRow> {
             
@@ -8558,30 +6865,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblMillenniumRow AddtblMillenniumRow(string strCompanyName, float sngVersion, float dblRevision, short intAdminVersion, short intAdminRevision, short intAdminMinorRevision, int lngPPPExpirationDay, int lngPPPExpirationMonth, int lngPPPExpirationYear, short sngReportVersion, double dblReportRevision, int lngCodeEntryNumber, short intMinorRevision, global::System.DateTime DTMCONVERTED, short intInternal) {
-                tblMillenniumRow rowtblMillenniumRow = ((tblMillenniumRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        strCompanyName,
-                        sngVersion,
-                        dblRevision,
-                        intAdminVersion,
-                        intAdminRevision,
-                        intAdminMinorRevision,
-                        lngPPPExpirationDay,
-                        lngPPPExpirationMonth,
-                        lngPPPExpirationYear,
-                        sngReportVersion,
-                        dblReportRevision,
-                        lngCodeEntryNumber,
-                        intMinorRevision,
-                        DTMCONVERTED,
-                        intInternal};
-                rowtblMillenniumRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblMillenniumRow);
-                return rowtblMillenniumRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblMillenniumDataTable cln = ((tblMillenniumDataTable)(base.Clone()));
                 cln.InitVars();
@@ -8697,75 +6980,12 @@ namespace LorveVik {
             public void RemovetblMillenniumRow(tblMillenniumRow row) {
                 this.Rows.Remove(row);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblMillenniumDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblCurrencyDataTable : global::System.Data.TypedTableBase<tblCurrencyRow> {
             
@@ -8891,22 +7111,6 @@ namespace LorveVik {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public tblCurrencyRow AddtblCurrencyRow(int lngCurrencyID, string sName, string sCurrencyCode, string sSymbol, double dblExchangeRate, bool ysnDefault, bool ysnHome) {
-                tblCurrencyRow rowtblCurrencyRow = ((tblCurrencyRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        lngCurrencyID,
-                        sName,
-                        sCurrencyCode,
-                        sSymbol,
-                        dblExchangeRate,
-                        ysnDefault,
-                        ysnHome};
-                rowtblCurrencyRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowtblCurrencyRow);
-                return rowtblCurrencyRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblCurrencyDataTable cln = ((tblCurrencyDataTable)(base.Clone()));
                 cln.InitVars();
@@ -8997,68 +7201,6 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemovetblCurrencyRow(tblCurrencyRow row) {
                 this.Rows.Remove(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                dsSalesOrder ds = new dsSalesOrder();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "tblCurrencyDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
             }
         }
     }

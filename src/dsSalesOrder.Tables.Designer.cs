@@ -12,6 +12,7 @@ namespace LorveVik {
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class tblSalesOrderDataTable : global::System.Data.TypedTableBase<tblSalesOrderRow> {
             
             private global::System.Data.DataColumn columnstrSalesOrderNumber;
@@ -3196,6 +3197,7 @@ namespace LorveVik {
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class tblSalesOrderTaxDetailDataTable : global::System.Data.TypedTableBase<tblSalesOrderTaxDetailRow> {
             
             private global::System.Data.DataColumn columnlngKeyID;

@@ -176,8 +176,8 @@ CREATE TABLE tblPreferencesDefaultReports (
 -- tblMillennium: dsServiceTask, dsPurchaseOrder (15 columns) and dsLicense (ysnConCheck)
 CREATE TABLE tblMillennium (
     strCompanyName TEXT,
-    sngVersion SINGLE,
-    dblRevision SINGLE,
+    sngVersion REAL,
+    dblRevision REAL,
     intAdminVersion SMALLINT,
     intAdminRevision SMALLINT,
     intAdminMinorRevision SMALLINT,
@@ -563,6 +563,217 @@ CREATE TABLE tblReportType (
     lngDefaultID INT
 );
 
+
+-- dsPurchaseOrder
+CREATE TABLE tblPO (
+    strPONumber TEXT PRIMARY KEY,
+    strSupplierID TEXT,
+    strWarehouseID TEXT,
+    dtmDate DATETIME,
+    strOrderedBy TEXT,
+    strPaymentTerms TEXT,
+    strFOB TEXT,
+    strShippedVia TEXT,
+    dtmNoticeDate DATETIME,
+    strApprovedBy TEXT,
+    dtmApprovedDate DATETIME,
+    strStatus TEXT,
+    ysnReceived YESNO,
+    ysnPrinted YESNO,
+    memComments TEXT,
+    strSupplierInvoiceNumber TEXT,
+    ysnInvoiced YESNO,
+    dtmSupplierInvoiceDate DATETIME,
+    strTempPONumber TEXT,
+    dtmDateReceived DATETIME,
+    ysnTaxOnTax YESNO,
+    ysnTaxByLineItem YESNO,
+    dblSubTotal CURRENCY,
+    dblOC CURRENCY,
+    dblDiscount CURRENCY,
+    dblTax CURRENCY,
+    ysnExported YESNO
+);
+
+CREATE TABLE tblPOBackOrder (
+    lngKeyID INTEGER PRIMARY KEY,
+    strPONumber TEXT,
+    strParentPONumber TEXT
+);
+
+CREATE TABLE tblPOLineItem (
+    strPONumber TEXT,
+    lngLineNumber INTEGER PRIMARY KEY,
+    strItemNumber TEXT,
+    dblQuantityOrdered DOUBLE,
+    strUnitofMeasure TEXT,
+    dblCost CURRENCY,
+    ysnTaxable YESNO,
+    strSupplierPartNumber TEXT,
+    dblTotalQuantityOrdered DOUBLE,
+    dblQOTemp DOUBLE,
+    dblQuantityReceived DOUBLE,
+    dblDiscount CURRENCY,
+    dblTax CURRENCY,
+    strDescription TEXT
+);
+
+CREATE TABLE tblPOLineItemDiscount (
+    lngDiscountID INTEGER PRIMARY KEY,
+    lngLineNumber INT,
+    strDescription TEXT,
+    dblRate DOUBLE,
+    dblAmount CURRENCY
+);
+
+CREATE TABLE tblPOLineItemSerialized (
+    lngKeyID INTEGER PRIMARY KEY,
+    lngLineNumber INT,
+    strSerialNumber TEXT,
+    dtmDateReceived DATETIME,
+    dtmMWEDate DATETIME,
+    dblCost CURRENCY,
+    dblRetail CURRENCY
+);
+
+CREATE TABLE tblPOLineItemTaxDetail (
+    lngKeyID INTEGER PRIMARY KEY,
+    lngLineNumber INT,
+    lngTaxID INT,
+    strTaxName TEXT,
+    dblTaxRate DOUBLE,
+    dblMinQuantity DOUBLE,
+    dblMaxQuantity DOUBLE,
+    ysnTaxInterval YESNO,
+    dblTax DOUBLE,
+    intSortOrder INT,
+    dblMinValue CURRENCY,
+    dblMaxValue CURRENCY,
+    ysnTaxValueByQuantity YESNO
+);
+
+CREATE TABLE tblPONextNumber (
+    NextPONumber TEXT
+);
+
+CREATE TABLE tblPOOC (
+    lngOCID INTEGER PRIMARY KEY,
+    strPONumber TEXT,
+    dblAmount CURRENCY,
+    strDescription TEXT
+);
+
+CREATE TABLE tblPOOCTaxDetail (
+    lngKeyID INTEGER PRIMARY KEY,
+    lngOCID INT,
+    lngTaxID INT,
+    strTaxName TEXT,
+    dblTaxRate DOUBLE,
+    dblMinQuantity DOUBLE,
+    dblMaxQuantity DOUBLE,
+    ysnTaxInterval YESNO,
+    dblTax DOUBLE,
+    intSortOrder INT,
+    dblMinValue CURRENCY,
+    dblMaxValue CURRENCY
+);
+
+CREATE TABLE tblPOTaxDetail (
+    lngKeyID INTEGER PRIMARY KEY,
+    strPONumber TEXT,
+    lngTaxID INT,
+    strTaxName TEXT,
+    dblTaxRate DOUBLE,
+    dblMinValue CURRENCY,
+    dblMaxValue CURRENCY,
+    intSortOrder INT,
+    ysnTaxInterval YESNO,
+    dblTax DOUBLE
+);
+
+CREATE TABLE tblWarehouses (
+    WarehouseID TEXT PRIMARY KEY,
+    WarehouseName TEXT,
+    Address1 TEXT,
+    Address2 TEXT,
+    City TEXT,
+    [Zip/Postal Code] TEXT,
+    Country TEXT,
+    Email TEXT,
+    ProviderID TEXT,
+    Comments TEXT,
+    Phone TEXT,
+    Fax TEXT,
+    OtherPhone TEXT,
+    strAttention TEXT,
+    State TEXT,
+    strReference TEXT
+);
+
+CREATE TABLE tblSuppliers (
+    SupplierID TEXT PRIMARY KEY,
+    SupplierName TEXT,
+    TypeofSupplier TEXT,
+    Address1 TEXT,
+    Address2 TEXT,
+    City TEXT,
+    ZipCode TEXT,
+    Country TEXT,
+    Email TEXT,
+    PaymentTerms TEXT,
+    FedTaxID TEXT,
+    Comments TEXT,
+    txtCustomerNumber TEXT,
+    lngTaxGroupID INT,
+    ysnActive YESNO,
+    Phone TEXT,
+    Fax TEXT,
+    OtherPhone TEXT,
+    CreditLimit CURRENCY,
+    strAttention TEXT,
+    ysnExported YESNO,
+    State TEXT
+);
+
+-- dsInvoiceEmail (its other tables are above, under dsServiceTask)
+CREATE TABLE tblInvoice (
+    strInvoiceNumber TEXT PRIMARY KEY,
+    strType TEXT,
+    strBillTo TEXT,
+    strShipTo TEXT,
+    dtmDate DATETIME,
+    strCustomerPO TEXT,
+    strOrderSource TEXT,
+    strPaymentTerms TEXT,
+    strSalesman TEXT,
+    strShippedVia TEXT,
+    memComments MEMO,
+    ysnPrinted YESNO,
+    strStatus TEXT,
+    strSalesOrderNumber TEXT,
+    lngSECID INT,
+    lngSEID INT,
+    ysnExported YESNO,
+    ysnTaxOnTax YESNO,
+    ysnTaxByLineItem YESNO,
+    dblSubTotal CURRENCY,
+    dblOC CURRENCY,
+    dblTax CURRENCY,
+    dblDiscount CURRENCY,
+    lngRecordStatus SMALLINT,
+    dblExpense CURRENCY,
+    lngConsolidateID INT,
+    intProjectInvoiceType SMALLINT,
+    ysnPaidInFull YESNO,
+    ysnArchived YESNO,
+    ysnShipToTax YESNO,
+    lngID INT,
+    ysnSECompanyOwned YESNO,
+    sLastModifiedUser TEXT,
+    dtmLastModified DATETIME,
+    sVoidUser TEXT,
+    iVoidMethod SMALLINT
+);
 
 -- dsSalesOrder
 CREATE TABLE tblSalesOrder (

@@ -120,44 +120,44 @@ namespace LorveVik {
             public event CRM_ContractEquipmentRowChangeEventHandler CRM_ContractEquipmentRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.df += value;
+                    this.CRM_ContractEquipmentRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.df -= value;
+                    this.CRM_ContractEquipmentRowChangingEvent -= value;
                 }
             }
 
             public event CRM_ContractEquipmentRowChangeEventHandler CRM_ContractEquipmentRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.dg += value;
+                    this.CRM_ContractEquipmentRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.dg -= value;
+                    this.CRM_ContractEquipmentRowChangedEvent -= value;
                 }
             }
 
             public event CRM_ContractEquipmentRowChangeEventHandler CRM_ContractEquipmentRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.dh += value;
+                    this.CRM_ContractEquipmentRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.dh -= value;
+                    this.CRM_ContractEquipmentRowDeletingEvent -= value;
                 }
             }
 
             public event CRM_ContractEquipmentRowChangeEventHandler CRM_ContractEquipmentRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.di += value;
+                    this.CRM_ContractEquipmentRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.di -= value;
+                    this.CRM_ContractEquipmentRowDeletedEvent -= value;
                 }
             }
 
@@ -289,32 +289,32 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.dg != null)) {
-                    this.dg(this, new CRM_ContractEquipmentRowChangeEvent(((CRM_ContractEquipmentRow)(e.Row)), e.Action));
+                if ((this.CRM_ContractEquipmentRowChangedEvent != null)) {
+                    this.CRM_ContractEquipmentRowChangedEvent(this, new CRM_ContractEquipmentRowChangeEvent(((CRM_ContractEquipmentRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.df != null)) {
-                    this.df(this, new CRM_ContractEquipmentRowChangeEvent(((CRM_ContractEquipmentRow)(e.Row)), e.Action));
+                if ((this.CRM_ContractEquipmentRowChangingEvent != null)) {
+                    this.CRM_ContractEquipmentRowChangingEvent(this, new CRM_ContractEquipmentRowChangeEvent(((CRM_ContractEquipmentRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.di != null)) {
-                    this.di(this, new CRM_ContractEquipmentRowChangeEvent(((CRM_ContractEquipmentRow)(e.Row)), e.Action));
+                if ((this.CRM_ContractEquipmentRowDeletedEvent != null)) {
+                    this.CRM_ContractEquipmentRowDeletedEvent(this, new CRM_ContractEquipmentRowChangeEvent(((CRM_ContractEquipmentRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dh != null)) {
-                    this.dh(this, new CRM_ContractEquipmentRowChangeEvent(((CRM_ContractEquipmentRow)(e.Row)), e.Action));
+                if ((this.CRM_ContractEquipmentRowDeletingEvent != null)) {
+                    this.CRM_ContractEquipmentRowDeletingEvent(this, new CRM_ContractEquipmentRowChangeEvent(((CRM_ContractEquipmentRow)(e.Row)), e.Action));
                 }
             }
             

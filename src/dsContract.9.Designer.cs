@@ -327,6 +327,14 @@ namespace LorveVik {
             this.InitVars(true);
         }
 
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+
         public delegate void tblServiceEquipmentContractRowChangeEventHandler(object sender, tblServiceEquipmentContractRowChangeEvent e);
 
         public delegate void tblServiceEquipmentContractOCRowChangeEventHandler(object sender, tblServiceEquipmentContractOCRowChangeEvent e);

@@ -468,6 +468,7 @@ CREATE TABLE tblMCMN (
     ysnPMFixedSchedule YESNO
 );
 
+-- tblServiceEquipmentContract: dsServiceTask and dsContract (the same 54 columns)
 CREATE TABLE tblServiceEquipmentContract (
     lngSECID INTEGER PRIMARY KEY,
     lngSEID INT,

@@ -7,7 +7,6 @@ namespace LorveVik {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblRequesterRow : global::System.Data.DataRow
         {
 

@@ -6,13 +6,6 @@ namespace LorveVik {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsMiracleServiceInvoices")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class dsMiracleServiceInvoices : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -462,14 +455,6 @@ namespace LorveVik {
             private global::System.Data.DataColumn columnysnPMFixedSchedule;
             
             private global::System.Data.DataColumn columnysnChild;
-            
-            public event tblServiceEquipmentRowChangeEventHandler tblServiceEquipmentRowChanging;
-            
-            public event tblServiceEquipmentRowChangeEventHandler tblServiceEquipmentRowChanged;
-            
-            public event tblServiceEquipmentRowChangeEventHandler tblServiceEquipmentRowDeleting;
-            
-            public event tblServiceEquipmentRowChangeEventHandler tblServiceEquipmentRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblServiceEquipmentDataTable() {

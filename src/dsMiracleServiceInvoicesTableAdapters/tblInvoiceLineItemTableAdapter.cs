@@ -1,0 +1,186 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.Design;
+using System.CodeDom.Compiler;
+using System.Data;
+using System.Data.Common;
+using System.Data.OleDb;
+using System.Diagnostics;
+
+namespace LorveVik.dsMiracleServiceInvoicesTableAdapters
+{
+    [HelpKeyword("vs.data.TableAdapter")]
+    [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [DesignerCategory("code")]
+    [ToolboxItem(true)]
+    [DataObject(true)]
+    [Designer("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner, Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    public partial class tblInvoiceLineItemTableAdapter : Component
+    {
+        private OleDbDataAdapter _adapter;
+        private OleDbConnection _connection;
+        private OleDbCommand[] _commandCollection;
+        private bool _clearBeforeFill;
+
+        [DebuggerNonUserCode]
+        public tblInvoiceLineItemTableAdapter()
+        {
+            this.ClearBeforeFill = true;
+        }
+
+        [DebuggerNonUserCode]
+        protected internal OleDbDataAdapter Adapter
+        {
+            get
+            {
+                if (this._adapter == null)
+                {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        internal OleDbConnection Connection
+        {
+            get
+            {
+                if (this._connection == null)
+                {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set
+            {
+                this._connection = value;
+                for (int i = 0; i < this.CommandCollection.Length; i++)
+                {
+                    if (this.CommandCollection[i] != null)
+                    {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+
+        [DebuggerNonUserCode]
+        protected OleDbCommand[] CommandCollection
+        {
+            get
+            {
+                if (this._commandCollection == null)
+                {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        public bool ClearBeforeFill
+        {
+            get
+            {
+                return this._clearBeforeFill;
+            }
+            set
+            {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        private void InitAdapter()
+        {
+            this._adapter = new OleDbDataAdapter();
+
+            DataTableMapping tableMapping = new DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "tblInvoiceLineItem";
+            tableMapping.ColumnMappings.Add("lngLineNumber", "lngLineNumber");
+            tableMapping.ColumnMappings.Add("strInvoiceNumber", "strInvoiceNumber");
+            tableMapping.ColumnMappings.Add("strItemNumber", "strItemNumber");
+            tableMapping.ColumnMappings.Add("dblTotalQuantityOrdered", "dblTotalQuantityOrdered");
+            tableMapping.ColumnMappings.Add("dblQuantityOrdered", "dblQuantityOrdered");
+            tableMapping.ColumnMappings.Add("strUnit", "strUnit");
+            tableMapping.ColumnMappings.Add("ysnSerialized", "ysnSerialized");
+            tableMapping.ColumnMappings.Add("dblQS", "dblQS");
+            tableMapping.ColumnMappings.Add("dblQAS", "dblQAS");
+            tableMapping.ColumnMappings.Add("strDescription", "strDescription");
+            tableMapping.ColumnMappings.Add("ysnShowAmount", "ysnShowAmount");
+            tableMapping.ColumnMappings.Add("dblDiscount", "dblDiscount");
+            tableMapping.ColumnMappings.Add("dblPrice", "dblPrice");
+            tableMapping.ColumnMappings.Add("dblTax", "dblTax");
+            tableMapping.ColumnMappings.Add("ysnContract", "ysnContract");
+            tableMapping.ColumnMappings.Add("LineAmount", "LineAmount");
+            tableMapping.ColumnMappings.Add("dblPriceConverted", "dblPriceConverted");
+            tableMapping.ColumnMappings.Add("LineAmountConverted", "LineAmountConverted");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+
+        [DebuggerNonUserCode]
+        private void InitConnection()
+        {
+            this._connection = new OleDbConnection();
+            this._connection.ConnectionString = LorveVik.Properties.Settings.Default.sampleConnectionString;
+        }
+
+        [DebuggerNonUserCode]
+        private void InitCommandCollection()
+        {
+            this._commandCollection = new OleDbCommand[2];
+            this._commandCollection[0] = new OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT lngLineNumber, strInvoiceNumber, strItemNumber, dblTotalQuantityOrdered, dblQuantityOrdered, strUnit, ysnSerialized, dblQS, dblQAS, strDescription, ysnShowAmount, dblDiscount, dblPrice, dblTax, ysnContract, LineAmount, dblPriceConverted, LineAmountConverted FROM tblInvoiceLineItem";
+            this._commandCollection[0].CommandType = CommandType.Text;
+            this._commandCollection[1] = new OleDbCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT lngLineNumber, strInvoiceNumber, strItemNumber, dblTotalQuantityOrdered, dblQuantityOrdered, strUnit, ysnSerialized, dblQS, dblQAS, strDescription, ysnShowAmount, dblDiscount, dblPrice, dblTax, ysnContract, LineAmount, dblPriceConverted, LineAmountConverted FROM tblInvoiceLineItem WHERE (strInvoiceNumber = ?)";
+            this._commandCollection[1].CommandType = CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new OleDbParameter("strInvoiceNumber", OleDbType.VarWChar, 0, ParameterDirection.Input, 0, 0, "strInvoiceNumber", DataRowVersion.Current, false, null));
+        }
+
+        [DebuggerNonUserCode]
+        [HelpKeyword("vs.data.TableAdapter")]
+        [DataObjectMethod(DataObjectMethodType.Fill, false)]
+        public virtual int FillByInvoiceNumber(dsMiracleServiceInvoices.tblInvoiceLineItemDataTable dataTable, string strInvoiceNumber)
+        {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            if ((strInvoiceNumber == null))
+            {
+                this.Adapter.SelectCommand.Parameters[0].Value = DBNull.Value;
+            }
+            else
+            {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(strInvoiceNumber));
+            }
+            if (this.ClearBeforeFill)
+            {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [DebuggerNonUserCode]
+        [HelpKeyword("vs.data.TableAdapter")]
+        [DataObjectMethod(DataObjectMethodType.Select, false)]
+        public virtual dsMiracleServiceInvoices.tblInvoiceLineItemDataTable GetDataByInvoiceNumber(string strInvoiceNumber)
+        {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            if ((strInvoiceNumber == null))
+            {
+                this.Adapter.SelectCommand.Parameters[0].Value = DBNull.Value;
+            }
+            else
+            {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(strInvoiceNumber));
+            }
+            dsMiracleServiceInvoices.tblInvoiceLineItemDataTable dataTable = new dsMiracleServiceInvoices.tblInvoiceLineItemDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+    }
+}

@@ -193,3 +193,391 @@ CREATE TABLE tblMillennium (
     ysnConCheck YESNO
 );
 
+-- dsMiracleServiceInvoices (and dsTblInvoice: tblInvoice)
+CREATE TABLE tblInvoice (
+    strInvoiceNumber TEXT PRIMARY KEY,
+    strType TEXT,
+    strBillTo TEXT,
+    strShipTo TEXT,
+    dtmDate DATETIME,
+    strCustomerPO TEXT,
+    strOrderSource TEXT,
+    strPaymentTerms TEXT,
+    strSalesman TEXT,
+    strShippedVia TEXT,
+    memComments MEMO,
+    ysnPrinted YESNO,
+    strStatus TEXT,
+    strSalesOrderNumber TEXT,
+    lngSECID INT,
+    lngSEID INT,
+    ysnExported YESNO,
+    ysnTaxOnTax YESNO,
+    ysnTaxByLineItem YESNO,
+    dblSubTotal CURRENCY,
+    dblOC CURRENCY,
+    dblTax CURRENCY,
+    dblDiscount CURRENCY,
+    lngRecordStatus SMALLINT,
+    dblExpense CURRENCY,
+    lngConsolidateID INT,
+    intProjectInvoiceType SMALLINT,
+    ysnPaidInFull YESNO,
+    ysnArchived YESNO,
+    dblExchangeRate DOUBLE,
+    lngCurrencyID INT
+);
+
+CREATE TABLE tblCustomers (
+    CustomerID TEXT PRIMARY KEY,
+    CompanyName TEXT,
+    TypeofCustomer TEXT,
+    Address1 TEXT,
+    Address2 TEXT,
+    City TEXT,
+    ZipCode TEXT,
+    Country TEXT,
+    strRegionID TEXT,
+    EMail TEXT,
+    TaxGroupID INT,
+    DiscountPercent SINGLE,
+    Active YESNO,
+    QtyPricing YESNO,
+    PriceID TEXT,
+    Comments TEXT,
+    ysnCreditHold YESNO,
+    strHeldBy TEXT,
+    dtmHeldDate DATETIME,
+    strDefaultPaymentTerm TEXT,
+    lngCustomerID INT,
+    Phone TEXT,
+    Fax TEXT,
+    OtherPhone TEXT,
+    ysnModified YESNO,
+    CreditLimit CURRENCY,
+    ysnSometimesBillto YESNO,
+    strAttention TEXT,
+    intLabourSurchargeFlag SMALLINT,
+    intTravelSurchargeFlag SMALLINT,
+    dblLabourSurcharge CURRENCY,
+    dblTravelSurcharge CURRENCY,
+    strPhoneNumber TEXT,
+    strFaxNumber TEXT,
+    ysnExported YESNO,
+    State TEXT,
+    strSalesperson TEXT,
+    sCustomerPassword TEXT,
+    ysnWebActive YESNO,
+    lngPaymentTypeID INT,
+    intBillingMethod SMALLINT,
+    intLongDistance SMALLINT,
+    ysnProspect YESNO,
+    dtmStartDate DATETIME,
+    strWebsite TEXT
+);
+
+CREATE TABLE tblInvoiceLineItem (
+    lngLineNumber INTEGER PRIMARY KEY,
+    strInvoiceNumber TEXT,
+    strItemNumber TEXT,
+    dblTotalQuantityOrdered DOUBLE,
+    dblQuantityOrdered DOUBLE,
+    strUnit TEXT,
+    ysnSerialized YESNO,
+    dblQS DOUBLE,
+    dblQAS DOUBLE,
+    strDescription TEXT,
+    ysnShowAmount YESNO,
+    dblDiscount CURRENCY,
+    dblPrice CURRENCY,
+    dblTax CURRENCY,
+    ysnContract YESNO,
+    LineAmount DOUBLE,
+    dblPriceConverted CURRENCY,
+    LineAmountConverted DOUBLE
+);
+
+CREATE TABLE tblInvoiceLineItemDetail (
+    lngKeyID INTEGER PRIMARY KEY,
+    lngLineNumber INT,
+    strSerialNumber TEXT,
+    strWarehouseID TEXT,
+    dblQuantity DOUBLE,
+    dblCost CURRENCY,
+    dblPrice CURRENCY,
+    dblPriceConverted CURRENCY
+);
+
+CREATE TABLE tblInvoiceLineItemDiscount (
+    lngDiscountID INTEGER PRIMARY KEY,
+    lngLineNumber INT,
+    strDescription TEXT,
+    dblRate DOUBLE,
+    dblAmount CURRENCY
+);
+
+CREATE TABLE tblInvoiceLineItemTaxDetail (
+    lngKeyID INTEGER PRIMARY KEY,
+    lngLineNumber INT,
+    lngTaxID INT,
+    strTaxName TEXT,
+    dblTaxRate DOUBLE,
+    dblMinQuantity DOUBLE,
+    dblMaxQuantity DOUBLE,
+    ysnTaxInterval YESNO,
+    dblTax DOUBLE,
+    intSortOrder INT,
+    dblMinValue CURRENCY,
+    dblMaxValue CURRENCY,
+    ysnTaxValueByQuantity YESNO
+);
+
+CREATE TABLE tblInvoiceOC (
+    lngOCID INTEGER PRIMARY KEY,
+    strInvoiceNumber TEXT,
+    dblAmount CURRENCY,
+    strDescription TEXT,
+    dblPriceConverted CURRENCY
+);
+
+CREATE TABLE tblInvoiceTaxDetail (
+    lngKeyID INTEGER PRIMARY KEY,
+    strInvoiceNumber TEXT,
+    lngTaxID INT,
+    strTaxName TEXT,
+    dblTaxRate DOUBLE,
+    dblMinValue CURRENCY,
+    dblMaxValue CURRENCY,
+    intSortOrder INT,
+    ysnTaxInterval YESNO,
+    dblTax DOUBLE
+);
+
+CREATE TABLE tblInvoiceExpenses (
+    lngExpID INTEGER PRIMARY KEY,
+    strInvoiceNumber TEXT,
+    strDescription TEXT,
+    dblCost CURRENCY,
+    dblPrice CURRENCY,
+    dblTax CURRENCY,
+    lngTaxCategoryID INT,
+    ysnContract YESNO,
+    lngExpenseTypeID INT,
+    dblPriceConverted CURRENCY
+);
+
+CREATE TABLE tblCurrency (
+    lngCurrencyID INT,
+    sName TEXT,
+    sCurrencyCode TEXT,
+    sSymbol TEXT,
+    dblExchangeRate DOUBLE,
+    ysnDefault YESNO,
+    ysnHome YESNO
+);
+
+CREATE TABLE tblServiceEquipment (
+    lngSEID INTEGER PRIMARY KEY,
+    strSerialNumber TEXT,
+    strUnitID TEXT,
+    strDescription TEXT,
+    strCustomerID TEXT,
+    dtmMWEDate DATETIME,
+    strLocation TEXT,
+    strModemNumber TEXT,
+    dtmInstallDate DATETIME,
+    dtmPurchaseDate DATETIME,
+    lngPMDays INT,
+    dtmPMLastDate DATETIME,
+    dtmLastServiceDate DATETIME,
+    memNextCallComments MEMO,
+    strSupplierID TEXT,
+    ysnActive YESNO,
+    ysnMetered YESNO,
+    strLabourRateID TEXT,
+    strTravelRateID TEXT,
+    intLabourIncludedFlag SMALLINT,
+    intTravelIncludedFlag SMALLINT,
+    intLabourSurchargeFlag SMALLINT,
+    intTravelSurchargeFlag SMALLINT,
+    intPMFrequencyFlag SMALLINT,
+    strPMPeriod TEXT,
+    dtmPMStartDate DATETIME,
+    lngPMClicks INT,
+    lngPMLastMeter INT,
+    dblCost CURRENCY,
+    dblLabourSurcharge CURRENCY,
+    dblTravelSurcharge CURRENCY,
+    lngMCMNID INT,
+    dblMileagePrice CURRENCY,
+    ysnPMFixedSchedule YESNO,
+    ysnChild YESNO
+);
+
+CREATE TABLE tblMCMN (
+    lngMCMNID INTEGER PRIMARY KEY,
+    strModelClass TEXT,
+    strModelNumber TEXT,
+    strDescription TEXT,
+    strManufacturer TEXT,
+    ysnMetered SMALLINT,
+    memComments MEMO,
+    intProblemAlertDays SMALLINT,
+    intCallBackDays SMALLINT,
+    intPMFrequencyFlag SMALLINT,
+    intPMDays SMALLINT,
+    lngPMClicks INT,
+    strPMPeriod TEXT,
+    curContractValue CURRENCY,
+    lngDefaultTaskPMTypeID INT,
+    lngDefaultRequestPMTypeID INT,
+    ysnPMFixedSchedule YESNO
+);
+
+CREATE TABLE tblServiceTask (
+    lngServiceTaskID INTEGER PRIMARY KEY,
+    strServiceTaskNumber TEXT,
+    lngServiceRequestID INT,
+    lngSEID INT,
+    lngSECID INT,
+    lngServiceTaskTypeID INT,
+    lngPriorityID INT,
+    dtmServiceTaskCreatedDate DATETIME,
+    dblServiceTaskCreatedTime DOUBLE,
+    dtmServiceTaskStartDate DATETIME,
+    dblServiceTaskStartTime DOUBLE,
+    dtmServiceTaskEndDate DATETIME,
+    dblServiceTaskEndTime DOUBLE,
+    dtmServiceTaskScheduledDate DATETIME,
+    dblServiceTaskScheduledTime DOUBLE,
+    memDescription MEMO,
+    dblServiceTaskETTR DOUBLE,
+    ysnOpen YESNO,
+    ysnRescheduled YESNO,
+    lngRescheduleTypeID INT,
+    memRescheduleNotes MEMO,
+    lngRescheduledTaskID INT,
+    ysnBilled YESNO,
+    ysnCallBack YESNO,
+    lngCallBackTaskID INT,
+    ysnProblemAlert YESNO,
+    ysnInHouse YESNO,
+    intTaxGroupTypeID SMALLINT,
+    strLabourRateID TEXT,
+    strTravelRateID TEXT,
+    dblLabourSurcharge CURRENCY,
+    dblTravelSurcharge CURRENCY,
+    memInvoiceComments MEMO,
+    ysnPMDue YESNO,
+    ysnPMPerformed YESNO,
+    ysnFlagTask YESNO,
+    memFlagTaskComments MEMO,
+    strInvoiceNumber TEXT,
+    dtmInvoiceDate DATETIME,
+    memWorkPerformed MEMO,
+    lngResolutionCodeID INT,
+    memNextTaskComments MEMO,
+    memLastTaskComments MEMO,
+    dblBilledLabour CURRENCY,
+    dblBilledTravel CURRENCY,
+    dblBilledParts CURRENCY,
+    dblPartsCost CURRENCY,
+    intLabourIncludedFlag SMALLINT,
+    intTravelIncludedFlag SMALLINT,
+    strCustomerPONumber TEXT,
+    dblExpenseAmount CURRENCY,
+    dblExpenseCost CURRENCY,
+    lngKitID INT,
+    lngReferenceID INT,
+    memReference MEMO,
+    sCreatedUser TEXT,
+    ysnEstimate YESNO,
+    lngPaymentTypeID INT,
+    sPaymentReference TEXT,
+    dblDiscountParts DOUBLE,
+    dblDiscountLabour DOUBLE,
+    sDiscountPartsDesc TEXT,
+    sDiscountLabourDesc TEXT
+);
+
+CREATE TABLE tblServiceTaskType (
+    lngServiceTaskTypeID INTEGER PRIMARY KEY,
+    strServiceCode TEXT,
+    strDescription TEXT,
+    intSortOrder SMALLINT
+);
+
+CREATE TABLE tblServiceRequest (
+    lngServiceRequestID INTEGER PRIMARY KEY,
+    strShipTo TEXT,
+    strBillTo TEXT,
+    lngRequesterID INT,
+    lngServiceRequestTypeID INT,
+    dtmServiceRequestStartDate DATETIME,
+    dblServiceRequestStartTime DOUBLE,
+    dtmServiceRequestEndDate DATETIME,
+    dblServiceRequestEndTime DOUBLE,
+    memDescription MEMO,
+    memNextRequestComments MEMO,
+    memLastRequestComments MEMO,
+    ysnFollowUpRequired YESNO,
+    ysnFollowUpCompleted YESNO,
+    ysnOpen YESNO,
+    memNotes MEMO,
+    strSalesOrderNumber TEXT
+);
+
+CREATE TABLE tblRequester (
+    RequesterID INTEGER PRIMARY KEY,
+    CustomerID TEXT,
+    FirstName TEXT,
+    MiddleInitial TEXT,
+    LastName TEXT,
+    Comments TEXT,
+    strPhoneNumber TEXT,
+    Phone TEXT,
+    intExtension INT,
+    ysnMainContact YESNO,
+    RequesterFax TEXT,
+    strRequesterFaxNumber TEXT,
+    RequesterOtherPhone TEXT,
+    strRequesterOtherPhone TEXT,
+    RequesterPager TEXT,
+    strRequesterPager TEXT,
+    strRequesterEmail TEXT,
+    strRequesterTitle TEXT,
+    lngBillToRequester INT
+);
+
+CREATE TABLE tblInvoiceConsolidated (
+    lngConsolidateID INTEGER PRIMARY KEY,
+    strConsolidateNumber TEXT,
+    memConsolidatedText MEMO
+);
+
+CREATE TABLE tblInvoiceConsolidatedDetail (
+    lngID INTEGER PRIMARY KEY,
+    lngConsolidateID INT,
+    strInvoiceNumber TEXT
+);
+
+-- Saved queries of the consolidated totals, one row per consolidated group.
+CREATE VIEW tblConsolidateLabor AS
+    SELECT tblInvoice.lngConsolidateID, Sum(tblServiceTask.dblBilledLabour) AS SumOfLabor
+    FROM tblInvoice INNER JOIN tblServiceTask ON tblServiceTask.strInvoiceNumber = tblInvoice.strInvoiceNumber
+    GROUP BY tblInvoice.lngConsolidateID;
+
+CREATE VIEW tblConsolidateParts AS
+    SELECT tblInvoice.lngConsolidateID, Sum(tblServiceTask.dblBilledParts) AS SumOfPart
+    FROM tblInvoice INNER JOIN tblServiceTask ON tblServiceTask.strInvoiceNumber = tblInvoice.strInvoiceNumber
+    GROUP BY tblInvoice.lngConsolidateID;
+
+CREATE VIEW tblConsolidateTravel AS
+    SELECT tblInvoice.lngConsolidateID, Sum(tblServiceTask.dblBilledTravel) AS SumOfTravel
+    FROM tblInvoice INNER JOIN tblServiceTask ON tblServiceTask.strInvoiceNumber = tblInvoice.strInvoiceNumber
+    GROUP BY tblInvoice.lngConsolidateID;
+
+CREATE VIEW tblConsolidateExpenses_OC_Discount AS
+    SELECT lngConsolidateID, Sum(dblDiscount) AS SumOfdblDiscount, Sum(dblOC) AS SumOfdblOC, Sum(dblExpense) AS SumOfdblExpense, Sum(dblTax) AS SumOfdblTax
+    FROM tblInvoice
+    GROUP BY lngConsolidateID;

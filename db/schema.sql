@@ -176,8 +176,8 @@ CREATE TABLE tblPreferencesDefaultReports (
 -- tblMillennium: dsServiceTask, dsPurchaseOrder (15 columns) and dsLicense (ysnConCheck)
 CREATE TABLE tblMillennium (
     strCompanyName TEXT,
-    sngVersion SINGLE,
-    dblRevision SINGLE,
+    sngVersion REAL,
+    dblRevision REAL,
     intAdminVersion SMALLINT,
     intAdminRevision SMALLINT,
     intAdminMinorRevision SMALLINT,
@@ -193,39 +193,106 @@ CREATE TABLE tblMillennium (
     ysnConCheck YESNO
 );
 
--- dsMiracleServiceInvoices (and dsTblInvoice: tblInvoice)
-CREATE TABLE tblInvoice (
-    strInvoiceNumber TEXT PRIMARY KEY,
-    strType TEXT,
-    strBillTo TEXT,
-    strShipTo TEXT,
-    dtmDate DATETIME,
-    strCustomerPO TEXT,
-    strOrderSource TEXT,
-    strPaymentTerms TEXT,
-    strSalesman TEXT,
-    strShippedVia TEXT,
-    memComments MEMO,
-    ysnPrinted YESNO,
-    strStatus TEXT,
-    strSalesOrderNumber TEXT,
-    lngSECID INT,
+-- dsServiceTask
+CREATE TABLE tblServiceTask (
+    lngServiceTaskID INTEGER PRIMARY KEY,
+    strServiceTaskNumber TEXT,
+    lngServiceRequestID INT,
     lngSEID INT,
-    ysnExported YESNO,
-    ysnTaxOnTax YESNO,
-    ysnTaxByLineItem YESNO,
-    dblSubTotal CURRENCY,
-    dblOC CURRENCY,
-    dblTax CURRENCY,
-    dblDiscount CURRENCY,
-    lngRecordStatus SMALLINT,
-    dblExpense CURRENCY,
-    lngConsolidateID INT,
-    intProjectInvoiceType SMALLINT,
-    ysnPaidInFull YESNO,
-    ysnArchived YESNO,
-    dblExchangeRate DOUBLE,
-    lngCurrencyID INT
+    lngSECID INT,
+    lngServiceTaskTypeID INT,
+    lngPriorityID INT,
+    dtmServiceTaskCreatedDate DATETIME,
+    dblServiceTaskCreatedTime DOUBLE,
+    dtmServiceTaskStartDate DATETIME,
+    dblServiceTaskStartTime DOUBLE,
+    dtmServiceTaskEndDate DATETIME,
+    dblServiceTaskEndTime DOUBLE,
+    dtmServiceTaskScheduledDate DATETIME,
+    dblServiceTaskScheduledTime DOUBLE,
+    memDescription MEMO,
+    dblServiceTaskETTR DOUBLE,
+    ysnOpen YESNO,
+    ysnRescheduled YESNO,
+    lngRescheduleTypeID INT,
+    memRescheduleNotes MEMO,
+    lngRescheduledTaskID INT,
+    ysnBilled YESNO,
+    ysnCallBack YESNO,
+    lngCallBackTaskID INT,
+    ysnProblemAlert YESNO,
+    ysnInHouse YESNO,
+    intTaxGroupTypeID SMALLINT,
+    strLabourRateID TEXT,
+    strTravelRateID TEXT,
+    dblLabourSurcharge CURRENCY,
+    dblTravelSurcharge CURRENCY,
+    memInvoiceComments MEMO,
+    ysnPMDue YESNO,
+    ysnPMPerformed YESNO,
+    ysnFlagTask YESNO,
+    memFlagTaskComments MEMO,
+    strInvoiceNumber TEXT,
+    dtmInvoiceDate DATETIME,
+    memWorkPerformed MEMO,
+    lngResolutionCodeID INT,
+    memNextTaskComments MEMO,
+    memLastTaskComments MEMO,
+    dblBilledLabour CURRENCY,
+    dblBilledTravel CURRENCY,
+    dblBilledParts CURRENCY,
+    dblPartsCost CURRENCY,
+    intLabourIncludedFlag SMALLINT,
+    intTravelIncludedFlag SMALLINT,
+    strCustomerPONumber TEXT,
+    dblExpenseAmount CURRENCY,
+    dblExpenseCost CURRENCY,
+    lngKitID INT,
+    lngReferenceID INT,
+    memReference MEMO,
+    sCreatedUser TEXT,
+    ysnEstimate YESNO,
+    lngPaymentTypeID INT,
+    sPaymentReference TEXT,
+    dblDiscountParts DOUBLE,
+    dblDiscountLabour DOUBLE,
+    sDiscountPartsDesc TEXT,
+    sDiscountLabourDesc TEXT
+);
+
+CREATE TABLE tblServiceRequest (
+    lngServiceRequestID INTEGER PRIMARY KEY,
+    strShipTo TEXT,
+    strBillTo TEXT,
+    lngRequesterID INT,
+    lngServiceRequestTypeID INT,
+    dtmServiceRequestStartDate DATETIME,
+    dblServiceRequestStartTime DOUBLE,
+    dtmServiceRequestEndDate DATETIME,
+    dblServiceRequestEndTime DOUBLE,
+    memDescription MEMO,
+    memNextRequestComments MEMO,
+    memLastRequestComments MEMO,
+    ysnFollowUpRequired YESNO,
+    ysnFollowUpCompleted YESNO,
+    ysnOpen YESNO,
+    memNotes MEMO,
+    strSalesOrderNumber TEXT
+);
+
+CREATE TABLE tblServiceRequestType (
+    lngServiceRequestTypeID INTEGER PRIMARY KEY,
+    strServiceCode TEXT,
+    strDescription TEXT,
+    intSortOrder SMALLINT,
+    lngServiceTaskTypeIDDefault INT
+);
+
+CREATE TABLE tblServiceTaskType (
+    lngServiceTaskTypeID INTEGER PRIMARY KEY,
+    strServiceCode TEXT,
+    strDescription TEXT,
+    intSortOrder SMALLINT
 );
 
 CREATE TABLE tblCustomers (
@@ -240,11 +307,11 @@ CREATE TABLE tblCustomers (
     strRegionID TEXT,
     EMail TEXT,
     TaxGroupID INT,
-    DiscountPercent SINGLE,
+    DiscountPercent DOUBLE,
     Active YESNO,
     QtyPricing YESNO,
     PriceID TEXT,
-    Comments TEXT,
+    Comments MEMO,
     ysnCreditHold YESNO,
     strHeldBy TEXT,
     dtmHeldDate DATETIME,
@@ -276,6 +343,441 @@ CREATE TABLE tblCustomers (
     strWebsite TEXT
 );
 
+CREATE TABLE tblRequester (
+    RequesterID INTEGER PRIMARY KEY,
+    CustomerID TEXT,
+    FirstName TEXT,
+    MiddleInitial TEXT,
+    LastName TEXT,
+    Comments MEMO,
+    strPhoneNumber TEXT,
+    Phone TEXT,
+    intExtension INT,
+    ysnMainContact YESNO,
+    RequesterFax TEXT,
+    strRequesterFaxNumber TEXT,
+    RequesterOtherPhone TEXT,
+    strRequesterOtherPhone TEXT,
+    RequesterPager TEXT,
+    strRequesterPager TEXT,
+    strRequesterEmail TEXT,
+    strRequesterTitle TEXT,
+    lngBillToRequester INT,
+    ysnActive YESNO
+);
+
+CREATE TABLE tblServiceTaskTech (
+    lngServiceTaskTechID INTEGER PRIMARY KEY,
+    lngServiceTaskID INT,
+    strProviderID TEXT,
+    dtmAssignedDate DATETIME,
+    dblAssignedTime DOUBLE,
+    dtmLabourStartDate DATETIME,
+    dblLabourStartTime DOUBLE,
+    dtmTravelStartDate DATETIME,
+    dblTravelStartTime DOUBLE,
+    dtmLabourEndDate DATETIME,
+    dblLabourEndTime DOUBLE,
+    dtmTravelEndDate DATETIME,
+    dblTravelEndTime DOUBLE,
+    dblBilledLabourHours DOUBLE,
+    dblBilledTravelHours DOUBLE,
+    dblOverTimeTravelHours DOUBLE,
+    dblOverTimeLabourHours DOUBLE,
+    intMileage SMALLINT,
+    ysnCalculateMileage YESNO,
+    ysnWebClosed YESNO
+);
+
+CREATE TABLE tblProviders (
+    ProviderID TEXT PRIMARY KEY,
+    ProviderName TEXT,
+    ProviderPhone TEXT,
+    ProviderLogin TEXT,
+    ProviderPassword TEXT,
+    Active YESNO,
+    strZoneID TEXT,
+    strPagerPIN TEXT,
+    lngLengthOfPage INT,
+    strEmail TEXT,
+    ysnWebAdmin YESNO,
+    dblMileageCost CURRENCY,
+    WarehouseID TEXT,
+    sPIN TEXT
+);
+
+CREATE TABLE tblServiceEquipment (
+    lngSEID INTEGER PRIMARY KEY,
+    strSerialNumber TEXT,
+    strUnitID TEXT,
+    strDescription TEXT,
+    strCustomerID TEXT,
+    dtmMWEDate DATETIME,
+    strLocation TEXT,
+    strModemNumber TEXT,
+    dtmInstallDate DATETIME,
+    dtmPurchaseDate DATETIME,
+    lngPMDays INT,
+    dtmPMLastDate DATETIME,
+    dtmLastServiceDate DATETIME,
+    memNextCallComments MEMO,
+    strSupplierID TEXT,
+    ysnActive YESNO,
+    ysnMetered YESNO,
+    strLabourRateID TEXT,
+    strTravelRateID TEXT,
+    intLabourIncludedFlag SMALLINT,
+    intTravelIncludedFlag SMALLINT,
+    intLabourSurchargeFlag SMALLINT,
+    intTravelSurchargeFlag SMALLINT,
+    intPMFrequencyFlag SMALLINT,
+    strPMPeriod TEXT,
+    dtmPMStartDate DATETIME,
+    lngPMClicks INT,
+    lngPMLastMeter INT,
+    dblCost CURRENCY,
+    dblLabourSurcharge CURRENCY,
+    dblTravelSurcharge CURRENCY,
+    lngMCMNID INT,
+    dblMileagePrice CURRENCY,
+    ysnPMFixedSchedule YESNO,
+    ysnChild YESNO,
+    strIPAddress TEXT,
+    strSEEmail TEXT,
+    lngRequesterID INT,
+    ysnSECompanyOwned YESNO
+);
+
+CREATE TABLE tblMCMN (
+    lngMCMNID INTEGER PRIMARY KEY,
+    strModelClass TEXT,
+    strModelNumber TEXT,
+    strDescription TEXT,
+    strManufacturer TEXT,
+    ysnMetered SMALLINT,
+    memComments MEMO,
+    intProblemAlertDays SMALLINT,
+    intCallBackDays SMALLINT,
+    intPMFrequencyFlag SMALLINT,
+    intPMDays SMALLINT,
+    lngPMClicks INT,
+    strPMPeriod TEXT,
+    curContractValue CURRENCY,
+    lngDefaultTaskPMTypeID INT,
+    lngDefaultRequestPMTypeID INT,
+    ysnPMFixedSchedule YESNO
+);
+
+CREATE TABLE tblServiceEquipmentContract (
+    lngSECID INTEGER PRIMARY KEY,
+    lngSEID INT,
+    strCustomerID TEXT,
+    strContractID TEXT,
+    strDescription TEXT,
+    dtmStartDate DATETIME,
+    dtmEndDate DATETIME,
+    strContractTerm TEXT,
+    strBillingIntervalPeriod TEXT,
+    strBillingIntervalMeter TEXT,
+    intLabourIncludedFlag SMALLINT,
+    intLabourSurchargeFlag SMALLINT,
+    strLabourRateID TEXT,
+    intTravelIncludedFlag SMALLINT,
+    intTravelSurchargeFlag SMALLINT,
+    strTravelRateID TEXT,
+    lngDefaultPriority INT,
+    memServiceContractText MEMO,
+    ysnUseEstimate YESNO,
+    ysnActive YESNO,
+    ysnMetered YESNO,
+    ysnBilled YESNO,
+    ysnZoneCharge YESNO,
+    dblLabourHoursRemaining DOUBLE,
+    dblTravelHoursRemaining DOUBLE,
+    ysnCancelled YESNO,
+    intInterestCompoundPeriodFlag SMALLINT,
+    dblInterestRate DOUBLE,
+    dblBuyOutRate DOUBLE,
+    ysnLease YESNO,
+    ysnPeriodBillingInArrears YESNO,
+    strCustomerPO TEXT,
+    strProviderID TEXT,
+    dblLabourSurcharge CURRENCY,
+    dblTravelSurcharge CURRENCY,
+    dblBaseCharge CURRENCY,
+    dblZoneCharge CURRENCY,
+    dblAccessoryCharge CURRENCY,
+    dblTotalContractValue CURRENCY,
+    dblABTD CURRENCY,
+    dblContractValue CURRENCY,
+    dblLabourHoursIncluded DOUBLE,
+    dblTravelHoursIncluded DOUBLE,
+    strBillToID_PB TEXT,
+    ysnManualZone YESNO,
+    ysnCopyBlock YESNO,
+    strEmailStatus TEXT,
+    ysnEmailAuto YESNO,
+    dblRenewalBaseCharge CURRENCY,
+    ysnArchived YESNO,
+    ysnIgnoreYieldAlerts YESNO,
+    dblBaseRenewalRate DOUBLE,
+    dblAdditionalRenewalRate DOUBLE,
+    dblMeterRenewalRate DOUBLE
+);
+
+CREATE TABLE tblServiceEquipmentContractMeterConsolidated (
+    lngSECMConID INTEGER PRIMARY KEY,
+    lngSECID INT,
+    strMeterName TEXT,
+    intNumDaysCallBuffer SMALLINT,
+    dblOverage CURRENCY
+);
+
+-- dsReportsDefinition
+CREATE TABLE tblReport (
+    lngID INTEGER PRIMARY KEY,
+    sDescription TEXT,
+    sReportPath TEXT,
+    lngGroupID INT,
+    lngReportTypeID INT,
+    ReportName TEXT,
+    ysnDisplay YESNO,
+    lngCategoryID INT,
+    ysnXMLDataSet YESNO,
+    lngDateIdentifier INT,
+    lngExtended INT,
+    lngDateRangeField INT,
+    lngStatusType INT
+);
+CREATE TABLE tblReportCategory (
+    Category DOUBLE PRIMARY KEY,
+    CategoryName TEXT
+);
+CREATE TABLE tblReportGroup (
+    lngGroupID INTEGER PRIMARY KEY,
+    sDescription TEXT
+);
+CREATE TABLE tblReportType (
+    lngReportTypeID INT PRIMARY KEY,
+    sType TEXT,
+    lngDefaultID INT
+);
+
+
+-- dsPurchaseOrder
+CREATE TABLE tblPO (
+    strPONumber TEXT PRIMARY KEY,
+    strSupplierID TEXT,
+    strWarehouseID TEXT,
+    dtmDate DATETIME,
+    strOrderedBy TEXT,
+    strPaymentTerms TEXT,
+    strFOB TEXT,
+    strShippedVia TEXT,
+    dtmNoticeDate DATETIME,
+    strApprovedBy TEXT,
+    dtmApprovedDate DATETIME,
+    strStatus TEXT,
+    ysnReceived YESNO,
+    ysnPrinted YESNO,
+    memComments TEXT,
+    strSupplierInvoiceNumber TEXT,
+    ysnInvoiced YESNO,
+    dtmSupplierInvoiceDate DATETIME,
+    strTempPONumber TEXT,
+    dtmDateReceived DATETIME,
+    ysnTaxOnTax YESNO,
+    ysnTaxByLineItem YESNO,
+    dblSubTotal CURRENCY,
+    dblOC CURRENCY,
+    dblDiscount CURRENCY,
+    dblTax CURRENCY,
+    ysnExported YESNO
+);
+
+CREATE TABLE tblPOBackOrder (
+    lngKeyID INTEGER PRIMARY KEY,
+    strPONumber TEXT,
+    strParentPONumber TEXT
+);
+
+CREATE TABLE tblPOLineItem (
+    strPONumber TEXT,
+    lngLineNumber INTEGER PRIMARY KEY,
+    strItemNumber TEXT,
+    dblQuantityOrdered DOUBLE,
+    strUnitofMeasure TEXT,
+    dblCost CURRENCY,
+    ysnTaxable YESNO,
+    strSupplierPartNumber TEXT,
+    dblTotalQuantityOrdered DOUBLE,
+    dblQOTemp DOUBLE,
+    dblQuantityReceived DOUBLE,
+    dblDiscount CURRENCY,
+    dblTax CURRENCY,
+    strDescription TEXT
+);
+
+CREATE TABLE tblPOLineItemDiscount (
+    lngDiscountID INTEGER PRIMARY KEY,
+    lngLineNumber INT,
+    strDescription TEXT,
+    dblRate DOUBLE,
+    dblAmount CURRENCY
+);
+
+CREATE TABLE tblPOLineItemSerialized (
+    lngKeyID INTEGER PRIMARY KEY,
+    lngLineNumber INT,
+    strSerialNumber TEXT,
+    dtmDateReceived DATETIME,
+    dtmMWEDate DATETIME,
+    dblCost CURRENCY,
+    dblRetail CURRENCY
+);
+
+CREATE TABLE tblPOLineItemTaxDetail (
+    lngKeyID INTEGER PRIMARY KEY,
+    lngLineNumber INT,
+    lngTaxID INT,
+    strTaxName TEXT,
+    dblTaxRate DOUBLE,
+    dblMinQuantity DOUBLE,
+    dblMaxQuantity DOUBLE,
+    ysnTaxInterval YESNO,
+    dblTax DOUBLE,
+    intSortOrder INT,
+    dblMinValue CURRENCY,
+    dblMaxValue CURRENCY,
+    ysnTaxValueByQuantity YESNO
+);
+
+CREATE TABLE tblPONextNumber (
+    NextPONumber TEXT
+);
+
+CREATE TABLE tblPOOC (
+    lngOCID INTEGER PRIMARY KEY,
+    strPONumber TEXT,
+    dblAmount CURRENCY,
+    strDescription TEXT
+);
+
+CREATE TABLE tblPOOCTaxDetail (
+    lngKeyID INTEGER PRIMARY KEY,
+    lngOCID INT,
+    lngTaxID INT,
+    strTaxName TEXT,
+    dblTaxRate DOUBLE,
+    dblMinQuantity DOUBLE,
+    dblMaxQuantity DOUBLE,
+    ysnTaxInterval YESNO,
+    dblTax DOUBLE,
+    intSortOrder INT,
+    dblMinValue CURRENCY,
+    dblMaxValue CURRENCY
+);
+
+CREATE TABLE tblPOTaxDetail (
+    lngKeyID INTEGER PRIMARY KEY,
+    strPONumber TEXT,
+    lngTaxID INT,
+    strTaxName TEXT,
+    dblTaxRate DOUBLE,
+    dblMinValue CURRENCY,
+    dblMaxValue CURRENCY,
+    intSortOrder INT,
+    ysnTaxInterval YESNO,
+    dblTax DOUBLE
+);
+
+CREATE TABLE tblWarehouses (
+    WarehouseID TEXT PRIMARY KEY,
+    WarehouseName TEXT,
+    Address1 TEXT,
+    Address2 TEXT,
+    City TEXT,
+    [Zip/Postal Code] TEXT,
+    Country TEXT,
+    Email TEXT,
+    ProviderID TEXT,
+    Comments TEXT,
+    Phone TEXT,
+    Fax TEXT,
+    OtherPhone TEXT,
+    strAttention TEXT,
+    State TEXT,
+    strReference TEXT
+);
+
+CREATE TABLE tblSuppliers (
+    SupplierID TEXT PRIMARY KEY,
+    SupplierName TEXT,
+    TypeofSupplier TEXT,
+    Address1 TEXT,
+    Address2 TEXT,
+    City TEXT,
+    ZipCode TEXT,
+    Country TEXT,
+    Email TEXT,
+    PaymentTerms TEXT,
+    FedTaxID TEXT,
+    Comments TEXT,
+    txtCustomerNumber TEXT,
+    lngTaxGroupID INT,
+    ysnActive YESNO,
+    Phone TEXT,
+    Fax TEXT,
+    OtherPhone TEXT,
+    CreditLimit CURRENCY,
+    strAttention TEXT,
+    ysnExported YESNO,
+    State TEXT
+);
+
+-- dsInvoiceEmail (its other tables are above, under dsServiceTask)
+CREATE TABLE tblInvoice (
+    strInvoiceNumber TEXT PRIMARY KEY,
+    strType TEXT,
+    strBillTo TEXT,
+    strShipTo TEXT,
+    dtmDate DATETIME,
+    strCustomerPO TEXT,
+    strOrderSource TEXT,
+    strPaymentTerms TEXT,
+    strSalesman TEXT,
+    strShippedVia TEXT,
+    memComments MEMO,
+    ysnPrinted YESNO,
+    strStatus TEXT,
+    strSalesOrderNumber TEXT,
+    lngSECID INT,
+    lngSEID INT,
+    ysnExported YESNO,
+    ysnTaxOnTax YESNO,
+    ysnTaxByLineItem YESNO,
+    dblSubTotal CURRENCY,
+    dblOC CURRENCY,
+    dblTax CURRENCY,
+    dblDiscount CURRENCY,
+    lngRecordStatus SMALLINT,
+    dblExpense CURRENCY,
+    lngConsolidateID INT,
+    intProjectInvoiceType SMALLINT,
+    ysnPaidInFull YESNO,
+    ysnArchived YESNO,
+    ysnShipToTax YESNO,
+    lngID INT,
+    ysnSECompanyOwned YESNO,
+    sLastModifiedUser TEXT,
+    dtmLastModified DATETIME,
+    sVoidUser TEXT,
+    iVoidMethod SMALLINT,
+    dblExchangeRate DOUBLE,
+    lngCurrencyID INT
+);
+
+-- dsMiracleServiceInvoices (its other tables are above; tblInvoice is also dsTblInvoice's)
 CREATE TABLE tblInvoiceLineItem (
     lngLineNumber INTEGER PRIMARY KEY,
     strInvoiceNumber TEXT,
@@ -374,179 +876,6 @@ CREATE TABLE tblCurrency (
     dblExchangeRate DOUBLE,
     ysnDefault YESNO,
     ysnHome YESNO
-);
-
-CREATE TABLE tblServiceEquipment (
-    lngSEID INTEGER PRIMARY KEY,
-    strSerialNumber TEXT,
-    strUnitID TEXT,
-    strDescription TEXT,
-    strCustomerID TEXT,
-    dtmMWEDate DATETIME,
-    strLocation TEXT,
-    strModemNumber TEXT,
-    dtmInstallDate DATETIME,
-    dtmPurchaseDate DATETIME,
-    lngPMDays INT,
-    dtmPMLastDate DATETIME,
-    dtmLastServiceDate DATETIME,
-    memNextCallComments MEMO,
-    strSupplierID TEXT,
-    ysnActive YESNO,
-    ysnMetered YESNO,
-    strLabourRateID TEXT,
-    strTravelRateID TEXT,
-    intLabourIncludedFlag SMALLINT,
-    intTravelIncludedFlag SMALLINT,
-    intLabourSurchargeFlag SMALLINT,
-    intTravelSurchargeFlag SMALLINT,
-    intPMFrequencyFlag SMALLINT,
-    strPMPeriod TEXT,
-    dtmPMStartDate DATETIME,
-    lngPMClicks INT,
-    lngPMLastMeter INT,
-    dblCost CURRENCY,
-    dblLabourSurcharge CURRENCY,
-    dblTravelSurcharge CURRENCY,
-    lngMCMNID INT,
-    dblMileagePrice CURRENCY,
-    ysnPMFixedSchedule YESNO,
-    ysnChild YESNO
-);
-
-CREATE TABLE tblMCMN (
-    lngMCMNID INTEGER PRIMARY KEY,
-    strModelClass TEXT,
-    strModelNumber TEXT,
-    strDescription TEXT,
-    strManufacturer TEXT,
-    ysnMetered SMALLINT,
-    memComments MEMO,
-    intProblemAlertDays SMALLINT,
-    intCallBackDays SMALLINT,
-    intPMFrequencyFlag SMALLINT,
-    intPMDays SMALLINT,
-    lngPMClicks INT,
-    strPMPeriod TEXT,
-    curContractValue CURRENCY,
-    lngDefaultTaskPMTypeID INT,
-    lngDefaultRequestPMTypeID INT,
-    ysnPMFixedSchedule YESNO
-);
-
-CREATE TABLE tblServiceTask (
-    lngServiceTaskID INTEGER PRIMARY KEY,
-    strServiceTaskNumber TEXT,
-    lngServiceRequestID INT,
-    lngSEID INT,
-    lngSECID INT,
-    lngServiceTaskTypeID INT,
-    lngPriorityID INT,
-    dtmServiceTaskCreatedDate DATETIME,
-    dblServiceTaskCreatedTime DOUBLE,
-    dtmServiceTaskStartDate DATETIME,
-    dblServiceTaskStartTime DOUBLE,
-    dtmServiceTaskEndDate DATETIME,
-    dblServiceTaskEndTime DOUBLE,
-    dtmServiceTaskScheduledDate DATETIME,
-    dblServiceTaskScheduledTime DOUBLE,
-    memDescription MEMO,
-    dblServiceTaskETTR DOUBLE,
-    ysnOpen YESNO,
-    ysnRescheduled YESNO,
-    lngRescheduleTypeID INT,
-    memRescheduleNotes MEMO,
-    lngRescheduledTaskID INT,
-    ysnBilled YESNO,
-    ysnCallBack YESNO,
-    lngCallBackTaskID INT,
-    ysnProblemAlert YESNO,
-    ysnInHouse YESNO,
-    intTaxGroupTypeID SMALLINT,
-    strLabourRateID TEXT,
-    strTravelRateID TEXT,
-    dblLabourSurcharge CURRENCY,
-    dblTravelSurcharge CURRENCY,
-    memInvoiceComments MEMO,
-    ysnPMDue YESNO,
-    ysnPMPerformed YESNO,
-    ysnFlagTask YESNO,
-    memFlagTaskComments MEMO,
-    strInvoiceNumber TEXT,
-    dtmInvoiceDate DATETIME,
-    memWorkPerformed MEMO,
-    lngResolutionCodeID INT,
-    memNextTaskComments MEMO,
-    memLastTaskComments MEMO,
-    dblBilledLabour CURRENCY,
-    dblBilledTravel CURRENCY,
-    dblBilledParts CURRENCY,
-    dblPartsCost CURRENCY,
-    intLabourIncludedFlag SMALLINT,
-    intTravelIncludedFlag SMALLINT,
-    strCustomerPONumber TEXT,
-    dblExpenseAmount CURRENCY,
-    dblExpenseCost CURRENCY,
-    lngKitID INT,
-    lngReferenceID INT,
-    memReference MEMO,
-    sCreatedUser TEXT,
-    ysnEstimate YESNO,
-    lngPaymentTypeID INT,
-    sPaymentReference TEXT,
-    dblDiscountParts DOUBLE,
-    dblDiscountLabour DOUBLE,
-    sDiscountPartsDesc TEXT,
-    sDiscountLabourDesc TEXT
-);
-
-CREATE TABLE tblServiceTaskType (
-    lngServiceTaskTypeID INTEGER PRIMARY KEY,
-    strServiceCode TEXT,
-    strDescription TEXT,
-    intSortOrder SMALLINT
-);
-
-CREATE TABLE tblServiceRequest (
-    lngServiceRequestID INTEGER PRIMARY KEY,
-    strShipTo TEXT,
-    strBillTo TEXT,
-    lngRequesterID INT,
-    lngServiceRequestTypeID INT,
-    dtmServiceRequestStartDate DATETIME,
-    dblServiceRequestStartTime DOUBLE,
-    dtmServiceRequestEndDate DATETIME,
-    dblServiceRequestEndTime DOUBLE,
-    memDescription MEMO,
-    memNextRequestComments MEMO,
-    memLastRequestComments MEMO,
-    ysnFollowUpRequired YESNO,
-    ysnFollowUpCompleted YESNO,
-    ysnOpen YESNO,
-    memNotes MEMO,
-    strSalesOrderNumber TEXT
-);
-
-CREATE TABLE tblRequester (
-    RequesterID INTEGER PRIMARY KEY,
-    CustomerID TEXT,
-    FirstName TEXT,
-    MiddleInitial TEXT,
-    LastName TEXT,
-    Comments TEXT,
-    strPhoneNumber TEXT,
-    Phone TEXT,
-    intExtension INT,
-    ysnMainContact YESNO,
-    RequesterFax TEXT,
-    strRequesterFaxNumber TEXT,
-    RequesterOtherPhone TEXT,
-    strRequesterOtherPhone TEXT,
-    RequesterPager TEXT,
-    strRequesterPager TEXT,
-    strRequesterEmail TEXT,
-    strRequesterTitle TEXT,
-    lngBillToRequester INT
 );
 
 CREATE TABLE tblInvoiceConsolidated (

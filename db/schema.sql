@@ -468,6 +468,7 @@ CREATE TABLE tblMCMN (
     ysnPMFixedSchedule YESNO
 );
 
+-- tblServiceEquipmentContract: dsServiceTask and dsContract (the same 54 columns)
 CREATE TABLE tblServiceEquipmentContract (
     lngSECID INTEGER PRIMARY KEY,
     lngSEID INT,
@@ -777,6 +778,198 @@ CREATE TABLE tblInvoice (
     lngCurrencyID INT
 );
 
+-- dsSalesOrder
+CREATE TABLE tblSalesOrder (
+    strSalesOrderNumber TEXT PRIMARY KEY,
+    strType TEXT,
+    strBillTo TEXT,
+    strShipTo TEXT,
+    dtmDate DATETIME,
+    strCustomerPO TEXT,
+    strOrderSource TEXT,
+    strPaymentTerms TEXT,
+    strSalesman TEXT,
+    strShippedVia TEXT,
+    memComments MEMO,
+    ysnPrinted YESNO,
+    ysnConverted YESNO,
+    strStatus TEXT,
+    ysnTaxOnTax YESNO,
+    ysnTaxByLineItem YESNO,
+    lngSECID INT,
+    lngSEID INT,
+    dblSubTotal CURRENCY,
+    dblOC CURRENCY,
+    dblTax CURRENCY,
+    dblDiscount CURRENCY,
+    lngPaymentScheduleID SMALLINT,
+    lngDepositTypeID SMALLINT,
+    dblDeposit DOUBLE,
+    dblDepositPercent DOUBLE,
+    lngRequesterID INT,
+    lngServiceRequestTypeID INT,
+    dtmETADate DATETIME,
+    strProviderID TEXT,
+    ysnQuote YESNO,
+    lngQuoteStageID INT,
+    dtmQuoteClose DATETIME,
+    lngLostID INT,
+    lngLostToID INT,
+    memTerms MEMO,
+    ysnSECompanyOwned YESNO,
+    lngCurrencyID INT,
+    dblExchangeRate DOUBLE
+);
+CREATE TABLE tblPaymentScheduleTypes (
+    lngPaymentScheduleID INT,
+    strPaymentSchedule TEXT
+);
+CREATE TABLE tblSalesOrderPayments (
+    lngID INT,
+    dtmDateToBill DATETIME,
+    dblPercentComplete DOUBLE,
+    memNotes MEMO,
+    strSalesOrderNumber TEXT,
+    strInvoiceNumber TEXT
+);
+CREATE TABLE tblSalesOrderLineItem (
+    lngLineNumber INTEGER PRIMARY KEY,
+    strSalesOrderNumber TEXT,
+    strItemNumber TEXT,
+    strDescription TEXT,
+    dblTotalQuantityOrdered DOUBLE,
+    strUnit TEXT,
+    ysnSerialized YESNO,
+    dblPrice CURRENCY,
+    dblDiscount CURRENCY,
+    dblRetail CURRENCY,
+    dblTax CURRENCY,
+    ysnContract YESNO,
+    lngKitID SMALLINT,
+    lngTaxGroupID INT,
+    dblPriceConverted CURRENCY
+);
+CREATE TABLE tblSalesOrderOC (
+    lngOCID INTEGER PRIMARY KEY,
+    strSalesOrderNumber TEXT,
+    dblAmount CURRENCY,
+    strDescription TEXT,
+    lngTaxGroupID INT
+);
+CREATE TABLE tblSalesOrderTaxDetail (
+    lngKeyID INTEGER PRIMARY KEY,
+    strSalesOrderNumber TEXT,
+    lngTaxID INT,
+    strTaxName TEXT,
+    dblTaxRate DOUBLE,
+    dblMinValue CURRENCY,
+    dblMaxValue CURRENCY,
+    intSortOrder INT,
+    ysnTaxInterval YESNO,
+    dblTax DOUBLE
+);
+CREATE TABLE tblSalesOrderKits (
+    lngLineID INTEGER PRIMARY KEY,
+    strSalesOrderNumber TEXT,
+    lngKitID INT,
+    strKit TEXT,
+    strKitDesc TEXT,
+    strUnit TEXT,
+    dblTotalQuantityOrdered DOUBLE,
+    dblPrice CURRENCY,
+    dblRetail CURRENCY,
+    dblDiscount CURRENCY,
+    dblTax CURRENCY
+);
+CREATE TABLE tblSalesOrderLineItemTaxDetail (
+    lngKeyID INTEGER PRIMARY KEY,
+    lngLineNumber INT,
+    lngTaxID INT,
+    strTaxName TEXT,
+    dblTaxRate DOUBLE,
+    dblMinQuantity DOUBLE,
+    dblMaxQuantity DOUBLE,
+    ysnTaxInterval YESNO,
+    dblTax DOUBLE,
+    intSortOrder INT,
+    dblMinValue CURRENCY,
+    dblMaxValue CURRENCY,
+    ysnTaxValueByQuantity YESNO
+);
+CREATE TABLE tblSalesOrderLineItemDiscount (
+    lngDiscountID INTEGER PRIMARY KEY,
+    lngLineNumber INT,
+    strDescription TEXT,
+    dblRate DOUBLE,
+    dblAmount CURRENCY
+);
+CREATE TABLE tblSalesOrderOCTaxDetail (
+    lngKeyID INTEGER PRIMARY KEY,
+    lngOCID INT,
+    lngTaxID INT,
+    strTaxName TEXT,
+    dblTaxRate DOUBLE,
+    dblMinQuantity DOUBLE,
+    dblMaxQuantity DOUBLE,
+    ysnTaxInterval YESNO,
+    dblTax DOUBLE,
+    intSortOrder INT,
+    dblMinValue CURRENCY,
+    dblMaxValue CURRENCY
+);
+CREATE TABLE tblSalesOrderKitsDetails (
+    lngLineNumber INTEGER PRIMARY KEY,
+    lngLineID INT,
+    strItemNumber TEXT,
+    strDescription TEXT,
+    strUnit TEXT,
+    dblTotalQuantityOrdered DOUBLE,
+    ysnSerialized YESNO,
+    dblPrice CURRENCY,
+    dblRetail CURRENCY,
+    dblDiscount CURRENCY,
+    dblTax CURRENCY
+);
+CREATE TABLE tblSalesOrderKitsDiscount (
+    lngKeyID INTEGER PRIMARY KEY,
+    lngLineNumber INT,
+    strDescription TEXT,
+    dblRate DOUBLE,
+    dblAmount CURRENCY
+);
+CREATE TABLE tblSalesOrderKitsTaxDetail (
+    lngKeyID INTEGER PRIMARY KEY,
+    lngLineNumber INT,
+    lngTaxID INT,
+    strTaxName TEXT,
+    dblTaxRate DOUBLE,
+    dblMinQuantity DOUBLE,
+    dblMaxQuantity DOUBLE,
+    ysnTaxInterval YESNO,
+    dblTax DOUBLE,
+    intSortOrder INT,
+    dblMinValue CURRENCY,
+    dblMaxValue CURRENCY,
+    ysnTaxValueByQuantity YESNO
+);
+CREATE TABLE tblCurrency (
+    lngCurrencyID INT,
+    sName TEXT,
+    sCurrencyCode TEXT,
+    sSymbol TEXT,
+    dblExchangeRate DOUBLE,
+    ysnDefault YESNO,
+    ysnHome YESNO
+);
+CREATE TABLE tblSalesOrderNextNumber (
+    NextSalesOrderNumber TEXT
+);
+CREATE TABLE tblSalesOrderType (
+    lngSalesOrderID INT,
+    strDescription TEXT,
+    strReportName TEXT
+);
+
 -- dsMiracleServiceInvoices (its other tables are above; tblInvoice is also dsTblInvoice's)
 CREATE TABLE tblInvoiceLineItem (
     lngLineNumber INTEGER PRIMARY KEY,
@@ -866,16 +1059,6 @@ CREATE TABLE tblInvoiceExpenses (
     ysnContract YESNO,
     lngExpenseTypeID INT,
     dblPriceConverted CURRENCY
-);
-
-CREATE TABLE tblCurrency (
-    lngCurrencyID INT,
-    sName TEXT,
-    sCurrencyCode TEXT,
-    sSymbol TEXT,
-    dblExchangeRate DOUBLE,
-    ysnDefault YESNO,
-    ysnHome YESNO
 );
 
 CREATE TABLE tblInvoiceConsolidated (

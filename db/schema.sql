@@ -773,7 +773,9 @@ CREATE TABLE tblInvoice (
     sLastModifiedUser TEXT,
     dtmLastModified DATETIME,
     sVoidUser TEXT,
-    iVoidMethod SMALLINT
+    iVoidMethod SMALLINT,
+    dblExchangeRate DOUBLE,
+    lngCurrencyID INT
 );
 
 -- dsSalesOrder
@@ -1006,3 +1008,127 @@ CREATE TABLE tblQuoteLostTo (
     lngID INTEGER PRIMARY KEY,
     sLostToName TEXT
 );
+
+-- dsMiracleServiceInvoices (its other tables are above; tblInvoice is also dsTblInvoice's)
+CREATE TABLE tblInvoiceLineItem (
+    lngLineNumber INTEGER PRIMARY KEY,
+    strInvoiceNumber TEXT,
+    strItemNumber TEXT,
+    dblTotalQuantityOrdered DOUBLE,
+    dblQuantityOrdered DOUBLE,
+    strUnit TEXT,
+    ysnSerialized YESNO,
+    dblQS DOUBLE,
+    dblQAS DOUBLE,
+    strDescription TEXT,
+    ysnShowAmount YESNO,
+    dblDiscount CURRENCY,
+    dblPrice CURRENCY,
+    dblTax CURRENCY,
+    ysnContract YESNO,
+    LineAmount DOUBLE,
+    dblPriceConverted CURRENCY,
+    LineAmountConverted DOUBLE
+);
+
+CREATE TABLE tblInvoiceLineItemDetail (
+    lngKeyID INTEGER PRIMARY KEY,
+    lngLineNumber INT,
+    strSerialNumber TEXT,
+    strWarehouseID TEXT,
+    dblQuantity DOUBLE,
+    dblCost CURRENCY,
+    dblPrice CURRENCY,
+    dblPriceConverted CURRENCY
+);
+
+CREATE TABLE tblInvoiceLineItemDiscount (
+    lngDiscountID INTEGER PRIMARY KEY,
+    lngLineNumber INT,
+    strDescription TEXT,
+    dblRate DOUBLE,
+    dblAmount CURRENCY
+);
+
+CREATE TABLE tblInvoiceLineItemTaxDetail (
+    lngKeyID INTEGER PRIMARY KEY,
+    lngLineNumber INT,
+    lngTaxID INT,
+    strTaxName TEXT,
+    dblTaxRate DOUBLE,
+    dblMinQuantity DOUBLE,
+    dblMaxQuantity DOUBLE,
+    ysnTaxInterval YESNO,
+    dblTax DOUBLE,
+    intSortOrder INT,
+    dblMinValue CURRENCY,
+    dblMaxValue CURRENCY,
+    ysnTaxValueByQuantity YESNO
+);
+
+CREATE TABLE tblInvoiceOC (
+    lngOCID INTEGER PRIMARY KEY,
+    strInvoiceNumber TEXT,
+    dblAmount CURRENCY,
+    strDescription TEXT,
+    dblPriceConverted CURRENCY
+);
+
+CREATE TABLE tblInvoiceTaxDetail (
+    lngKeyID INTEGER PRIMARY KEY,
+    strInvoiceNumber TEXT,
+    lngTaxID INT,
+    strTaxName TEXT,
+    dblTaxRate DOUBLE,
+    dblMinValue CURRENCY,
+    dblMaxValue CURRENCY,
+    intSortOrder INT,
+    ysnTaxInterval YESNO,
+    dblTax DOUBLE
+);
+
+CREATE TABLE tblInvoiceExpenses (
+    lngExpID INTEGER PRIMARY KEY,
+    strInvoiceNumber TEXT,
+    strDescription TEXT,
+    dblCost CURRENCY,
+    dblPrice CURRENCY,
+    dblTax CURRENCY,
+    lngTaxCategoryID INT,
+    ysnContract YESNO,
+    lngExpenseTypeID INT,
+    dblPriceConverted CURRENCY
+);
+
+CREATE TABLE tblInvoiceConsolidated (
+    lngConsolidateID INTEGER PRIMARY KEY,
+    strConsolidateNumber TEXT,
+    memConsolidatedText MEMO
+);
+
+CREATE TABLE tblInvoiceConsolidatedDetail (
+    lngID INTEGER PRIMARY KEY,
+    lngConsolidateID INT,
+    strInvoiceNumber TEXT
+);
+
+-- Saved queries of the consolidated totals, one row per consolidated group.
+CREATE VIEW tblConsolidateLabor AS
+    SELECT tblInvoice.lngConsolidateID, Sum(tblServiceTask.dblBilledLabour) AS SumOfLabor
+    FROM tblInvoice INNER JOIN tblServiceTask ON tblServiceTask.strInvoiceNumber = tblInvoice.strInvoiceNumber
+    GROUP BY tblInvoice.lngConsolidateID;
+
+CREATE VIEW tblConsolidateParts AS
+    SELECT tblInvoice.lngConsolidateID, Sum(tblServiceTask.dblBilledParts) AS SumOfPart
+    FROM tblInvoice INNER JOIN tblServiceTask ON tblServiceTask.strInvoiceNumber = tblInvoice.strInvoiceNumber
+    GROUP BY tblInvoice.lngConsolidateID;
+
+CREATE VIEW tblConsolidateTravel AS
+    SELECT tblInvoice.lngConsolidateID, Sum(tblServiceTask.dblBilledTravel) AS SumOfTravel
+    FROM tblInvoice INNER JOIN tblServiceTask ON tblServiceTask.strInvoiceNumber = tblInvoice.strInvoiceNumber
+    GROUP BY tblInvoice.lngConsolidateID;
+
+CREATE VIEW tblConsolidateExpenses_OC_Discount AS
+    SELECT lngConsolidateID, Sum(dblDiscount) AS SumOfdblDiscount, Sum(dblOC) AS SumOfdblOC, Sum(dblExpense) AS SumOfdblExpense, Sum(dblTax) AS SumOfdblTax
+    FROM tblInvoice
+    GROUP BY lngConsolidateID;

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Data.Common;
-using System.Reflection;
 using LorveVik.dsContractTableAdapters;
 using Xunit;
 
@@ -99,10 +97,8 @@ namespace LorveVik.Tests
             using (var db = new TestDb())
             {
                 var adapter = new tblServiceEquipmentContractTableAdapter();
-                // Pointed at the database as the Class* files do it (adapter.Connection.ConnectionString = ...).
-                var connection = (DbConnection)typeof(tblServiceEquipmentContractTableAdapter)
-                    .GetProperty("Connection", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(adapter);
-                connection.ConnectionString = db.ConnectionString;
+                // Pointed at the database as the Class* files do it.
+                adapter.Connection.ConnectionString = db.ConnectionString;
 
                 int written = adapter.Insert(7, "CUST1", "C-100", "Copier contract", new DateTime(2026, 1, 1), new DateTime(2026, 12, 31),
                     "12 Months", "Monthly", "Quarterly", 1, 0, "LR1", 1, 0, "TR1", 2, "Terms", false, true, true, false, false,

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Common;
 using System.Linq;
 using System.Reflection;
 using LorveVik.dsInvoiceEmailTableAdapters;
@@ -162,8 +161,7 @@ namespace LorveVik.Tests
             using (var db = new TestDb())
             {
                 var ta = new tblServiceTaskTableAdapter();
-                var connection = (DbConnection)typeof(tblServiceTaskTableAdapter).GetProperty("Connection", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ta);
-                connection.ConnectionString = db.ConnectionString;
+                ta.Connection.ConnectionString = db.ConnectionString;
                 DateTime created = new DateTime(2026, 3, 1);
                 int? ni = null; DateTime? nd = null; double? nf = null; decimal? nm = null;
 

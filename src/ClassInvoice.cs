@@ -44,9 +44,9 @@ namespace LorveVik{
         LorveVik.dsMiracleServiceInvoicesTableAdapters.tblPreferencesDefaultReportsTableAdapter ta_tblPreferencesDefaultReports = new LorveVik.dsMiracleServiceInvoicesTableAdapters.tblPreferencesDefaultReportsTableAdapter();
         #endregion
         /// <summary>
-        /// Sets no connection string on the adapters except the default-reports one, which gets
-        /// MSConnectionString while that property is still unset. Setting MSConnectionString
-        /// afterwards changes only the adapter that GetBillTo reassigns on each call.
+        /// Sets no connection string on the adapters, so they keep the one from the settings.
+        /// Setting MSConnectionString afterwards changes only the adapter that GetBillTo
+        /// reassigns on each call.
         /// </summary>
         public ClassInvoice() {
             dsmiracleServiceInvoices = new dsMiracleServiceInvoices();
@@ -77,7 +77,10 @@ namespace LorveVik{
             ta_tblConsolidateParts = new LorveVik.dsMiracleServiceInvoicesTableAdapters.tblConsolidatePartsTableAdapter();
             ta_tblConsolidateLabor = new LorveVik.dsMiracleServiceInvoicesTableAdapters.tblConsolidateLaborTableAdapter();
             // MSConnectionString has not been assigned yet at this point in the constructor.
-            ta_tblPreferencesDefaultReports.Connection.ConnectionString = MSConnectionString;
+            if (MSConnectionString != null)
+            {
+                ta_tblPreferencesDefaultReports.Connection.ConnectionString = MSConnectionString;
+            }
             #endregion
         }
 
@@ -282,14 +285,19 @@ namespace LorveVik{
             ta_tblConsolidateTravel.Fill(dsmiracleServiceInvoices.tblConsolidateTravel, lngConsolidateID);
             ta_tblConsolidateExpenses_OC_Discount.Fill(dsmiracleServiceInvoices.tblConsolidateExpenses_OC_Discount, lngConsolidateID);
             // Copies the labor, parts and travel sums onto the first expenses/OC/discount row so
-            // that one row carries every total. If any of these tables is empty, the indexer
-            // throws and the catch silently stops the copy. Assignments made before that point
-            // stay in place.
+            // that one row carries every total. Each sum is copied only when its table has a row,
+            // so an empty table does not stop the other sums from being copied.
             try
             {
-                dsmiracleServiceInvoices.tblConsolidateExpenses_OC_Discount[0].SumOfLabor = dsmiracleServiceInvoices.tblConsolidateLabor[0].SumOfLabor;
-                dsmiracleServiceInvoices.tblConsolidateExpenses_OC_Discount[0].SumOfPart = dsmiracleServiceInvoices.tblConsolidateParts[0].SumOfPart;
-                dsmiracleServiceInvoices.tblConsolidateExpenses_OC_Discount[0].SumOfTravel = dsmiracleServiceInvoices.tblConsolidateTravel[0].SumOfTravel;
+                if (dsmiracleServiceInvoices.tblConsolidateExpenses_OC_Discount.Rows.Count > 0)
+                {
+                    if (dsmiracleServiceInvoices.tblConsolidateLabor.Rows.Count > 0)
+                        dsmiracleServiceInvoices.tblConsolidateExpenses_OC_Discount[0].SumOfLabor = dsmiracleServiceInvoices.tblConsolidateLabor[0].SumOfLabor;
+                    if (dsmiracleServiceInvoices.tblConsolidateParts.Rows.Count > 0)
+                        dsmiracleServiceInvoices.tblConsolidateExpenses_OC_Discount[0].SumOfPart = dsmiracleServiceInvoices.tblConsolidateParts[0].SumOfPart;
+                    if (dsmiracleServiceInvoices.tblConsolidateTravel.Rows.Count > 0)
+                        dsmiracleServiceInvoices.tblConsolidateExpenses_OC_Discount[0].SumOfTravel = dsmiracleServiceInvoices.tblConsolidateTravel[0].SumOfTravel;
+                }
             }
             catch {
             }

@@ -86,6 +86,10 @@ namespace LorveVik.Tests
                 Assert.Equal("Hansen", ds.tblRequester[0].LastName);
                 // the typed rows are reachable through the dataset's relations
                 Assert.Same(ds.tblInvoice[0], ds.tblInvoiceLineItem[0].tblInvoiceRow);
+
+                // Made without a connection string, an instance reads the database that the settings name.
+                ServiceTaskTests.UseDatabase(db);
+                Assert.Equal("logo.png", new ClassInvoice().GetMSInvoiceDataSet("INV1").tblPreferencesDefaultReports[0].LogoFilePath);
             }
         }
 

@@ -105,7 +105,7 @@ namespace LorveVik.Tests
         }
 
         // The adapters take their connection from the library's settings, as a host's configuration sets it.
-        static void UseDatabase(TestDb db)
+        internal static void UseDatabase(TestDb db)
         {
             object settings = typeof(ClassServiceTask).Assembly.GetType("LorveVik.Properties.Settings").GetProperty("Default").GetValue(null);
             settings.GetType().GetProperty("Item", new[] { typeof(string) }).SetValue(settings, db.ConnectionString, new object[] { "sampleConnectionString" });

@@ -82,17 +82,17 @@ namespace LorveVik
         }
         /// <summary>
         /// Uses a fresh adapter and returns a new table, leaving the shared dataset untouched. The
-        /// static adapter field is still replaced for every caller.
+        /// static adapter field is left as it is.
         /// </summary>
         public static dsPreferences.tblPreferencesEmailDataTable Get_tblPreferencesEmail(string connectionString)
         {
             //if we run the reports in threads, then we need to pass the connection string, this will initate the dataset if the global flag was not initated by the launch parameter
-            ta_tblPreferencesEmail = new tblPreferencesEmailTableAdapter();
-            ta_tblPreferencesEmail.Connection.ConnectionString = connectionString;
+            tblPreferencesEmailTableAdapter taEmail = new tblPreferencesEmailTableAdapter();
+            taEmail.Connection.ConnectionString = connectionString;
 
             try
             {
-                return ta_tblPreferencesEmail.GetData();
+                return taEmail.GetData();
             }
             catch
             {
@@ -110,12 +110,12 @@ namespace LorveVik
         public static dsPreferences.tblPreferencesPagingDataTable Get_tblPreferencesPaging(string connectionString)
         {
             //if we run the reports in threads, then we need to pass the connection string, this will initate the dataset if the global flag was not initated by the launch parameter
-            ta_tblPreferencesPaging = new tblPreferencesPagingTableAdapter();
-            ta_tblPreferencesPaging.Connection.ConnectionString = connectionString;
+            tblPreferencesPagingTableAdapter taPaging = new tblPreferencesPagingTableAdapter();
+            taPaging.Connection.ConnectionString = connectionString;
 
             try
             {
-                return ta_tblPreferencesPaging.GetData();
+                return taPaging.GetData();
             }
             catch
             {

@@ -174,7 +174,7 @@ namespace LorveVik
             }
             catch (Exception)
             {
-                
+                throw;
             }
         }
         /// <summary>
@@ -290,7 +290,7 @@ namespace LorveVik
             }
             dsSalesActivity.tblSalesOrderDataTable AResult = new dsSalesActivity.tblSalesOrderDataTable();
 
-            var rows = dssalesactivity.tblSalesOrder.Where(c => c.ysnQuote == false && c.dtmDate >= fromDate && c.dtmDate <= toDate);
+            var rows = dssalesactivity.tblSalesOrder.Where(c => c.ysnQuote == false && !c.IsdtmDateNull() && c.dtmDate >= fromDate && c.dtmDate <= toDate);
 
             foreach (dsSalesActivity.tblSalesOrderRow cr in rows)
             {
@@ -325,7 +325,7 @@ namespace LorveVik
             }
             dsSalesActivity.tblSalesOrderDataTable AResult = new dsSalesActivity.tblSalesOrderDataTable();
 
-            var rows = dssalesactivity.tblSalesOrder.Where(c => c.ysnQuote == true && c.dtmDate >= fromDate && c.dtmDate <= toDate);
+            var rows = dssalesactivity.tblSalesOrder.Where(c => c.ysnQuote == true && !c.IsdtmDateNull() && c.dtmDate >= fromDate && c.dtmDate <= toDate);
 
             foreach (dsSalesActivity.tblSalesOrderRow cr in rows)
             {
@@ -360,7 +360,7 @@ namespace LorveVik
             }
             dsSalesActivity.tblSalesOrderDataTable AResult = new dsSalesActivity.tblSalesOrderDataTable();
 
-            var rows = dssalesactivity.tblSalesOrder.Where(c => c.ysnQuote == false && c.dtmDate >= fromDate && c.dtmDate <= toDate && c.strSalesman == salesperson);
+            var rows = dssalesactivity.tblSalesOrder.Where(c => c.ysnQuote == false && !c.IsdtmDateNull() && c.dtmDate >= fromDate && c.dtmDate <= toDate && c.strSalesman == salesperson);
 
             foreach (dsSalesActivity.tblSalesOrderRow cr in rows)
             {
@@ -395,7 +395,7 @@ namespace LorveVik
             }
             dsSalesActivity.tblSalesOrderDataTable AResult = new dsSalesActivity.tblSalesOrderDataTable();
 
-            var rows = dssalesactivity.tblSalesOrder.Where(c => c.ysnQuote == true && c.dtmDate >= fromDate && c.dtmDate <= toDate && c.strSalesman == salesperson);
+            var rows = dssalesactivity.tblSalesOrder.Where(c => c.ysnQuote == true && !c.IsdtmDateNull() && c.dtmDate >= fromDate && c.dtmDate <= toDate && c.strSalesman == salesperson);
 
             foreach (dsSalesActivity.tblSalesOrderRow cr in rows)
             {

@@ -102,6 +102,10 @@ namespace LorveVik.Tests
                 Assert.Equal(DBNull.Value, db.Scalar("SELECT lngLostToID FROM tblSalesOrder WHERE strSalesOrderNumber = 'Q1'"));
                 ClassSalesActivity.ConnectToDB(db.ConnectionString);
                 Assert.Empty(ClassSalesActivity.GetLostQuotes());
+
+                // A failed update reaches the caller.
+                db.Exec("DROP TABLE tblSalesOrder");
+                Assert.ThrowsAny<Exception>(() => ClassSalesActivity.RecoverSalesQuote("Q1"));
             }
         }
 
@@ -134,6 +138,15 @@ namespace LorveVik.Tests
                 Assert.Equal(new[] { "Q2" }, Ids(ClassSalesActivity.GetSalesQuoteActivityByDate("2022-01-01", "2022-12-31"), N));
                 Assert.Equal(new[] { "Q1" }, Ids(ClassSalesActivity.GetSalesQuoteActivityBySalesperson("Sue"), N));
                 Assert.Empty(ClassSalesActivity.GetSalesQuoteActivityByDateSalesperson("2022-01-01", "2022-12-31", "Sue"));
+
+                // An order and a quote without a date fall outside every date range.
+                db.Exec("INSERT INTO tblSalesOrder (strSalesOrderNumber, ysnQuote, strBillTo, strSalesman, dblSubTotal, dblOC, dblTax, dblDiscount) " +
+                    "VALUES ('SO3', 0, 'C1', 'Sam', 0, 0, 0, 0), ('Q3', 1, 'C1', 'Sam', 0, 0, 0, 0)");
+                ClassSalesActivity.ConnectToDB(db.ConnectionString);
+                Assert.Equal(new[] { "SO1" }, Ids(ClassSalesActivity.GetSalesOrderActivityByDate("2021-01-01", "2021-06-30"), N));
+                Assert.Equal(new[] { "SO1" }, Ids(ClassSalesActivity.GetSalesOrderActivityByDateSalesperson("2021-01-01", "2021-12-31", "Sam"), N));
+                Assert.Equal(new[] { "Q2" }, Ids(ClassSalesActivity.GetSalesQuoteActivityByDate("2022-01-01", "2022-12-31"), N));
+                Assert.Equal(new[] { "Q2" }, Ids(ClassSalesActivity.GetSalesQuoteActivityByDateSalesperson("2022-01-01", "2022-12-31", "Sam"), N));
             }
         }
 

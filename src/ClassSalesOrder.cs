@@ -109,26 +109,32 @@ namespace LorveVik
 
 				// Each lookup is skipped when the order's key column is null, because reading a
 				// null column through the typed property throws.
+				dssalesOrder.tblCustomersBillTo.Clear();
 				if (!myrow.IsstrBillToNull())
 				{
 					ta_tblCustomersBillTo.FillByCustomerID(dssalesOrder.tblCustomersBillTo, myrow.strBillTo);
 				}
+				dssalesOrder.tblCustomersShipTo.Clear();
 				if (!myrow.IsstrShipToNull())
 				{
 					ta_tblCustomersShipTo.FillByCustomerID(dssalesOrder.tblCustomersShipTo, myrow.strShipTo);
 				}
+				dssalesOrder.tblRequester.Clear();
 				if (!myrow.IslngRequesterIDNull())
 				{
 					ta_tblRequester.FillByRequesterID(dssalesOrder.tblRequester, myrow.lngRequesterID);
 				}
+				dssalesOrder.tblProviders.Clear();
 				if (!myrow.IsstrProviderIDNull())
 				{
 					ta_tblProviders.FillByProviderID(dssalesOrder.tblProviders, myrow.strProviderID);
 				}
+				dssalesOrder.tblPaymentScheduleTypes.Clear();
 				if (!myrow.IslngPaymentScheduleIDNull())
 				{
 					ta_tblPaymentScheduleTypes.FillBylngPaymentScheduleID(dssalesOrder.tblPaymentScheduleTypes, myrow.lngPaymentScheduleID);
 				}
+				dssalesOrder.tblServiceRequestType.Clear();
 				if (!myrow.IslngServiceRequestTypeIDNull())
 				{
 					ta_tblServiceRequestType.FillBylngServiceRequestTypeID(dssalesOrder.tblServiceRequestType, myrow.lngServiceRequestTypeID);

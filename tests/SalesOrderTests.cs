@@ -123,16 +123,11 @@ namespace LorveVik.Tests
                 dsSalesOrder ds = ClassSalesOrder.Get_dsSalesOrder();
 
                 // SO3 has no bill-to, ship-to, requester, provider, schedule or request type: no lookup runs,
-                // so those tables keep what they held.
+                // and none of SO1's lookups stay.
                 ClassSalesOrder.FillsSalesOrderTablesbyID("SO3");
                 Assert.True(ds.tblSalesOrder.Single().IsstrBillToNull());
-                Assert.Equal("C1", ds.tblCustomersBillTo.Single().CustomerID);
-                Assert.Equal("C2", ds.tblCustomersShipTo.Single().CustomerID);
-                Assert.Equal(7, ds.tblRequester.Single().RequesterID);
-                Assert.Equal("P1", ds.tblProviders.Single().ProviderID);
-                Assert.Equal(2, ds.tblPaymentScheduleTypes.Single().lngPaymentScheduleID);
-                Assert.Equal(4, ds.tblServiceRequestType.Single().lngServiceRequestTypeID);
-                Assert.Equal(0, ds.tblSalesOrderLineItem.Count);
+                Assert.Equal(new[] { 0, 0, 0, 0, 0, 0, 0 }, new[] { ds.tblCustomersBillTo.Count, ds.tblCustomersShipTo.Count, ds.tblRequester.Count,
+                    ds.tblProviders.Count, ds.tblPaymentScheduleTypes.Count, ds.tblServiceRequestType.Count, ds.tblSalesOrderLineItem.Count });
                 Assert.Throws<StrongTypingException>(() => ClassSalesOrder.GetBillTo());
             }
         }

@@ -114,7 +114,7 @@ namespace LorveVik
             ta_tblServiceTask.FillBylngServiceTaskID(dsserviceTask.tblServiceTask, lngServiceTaskID);
 
             // When no task matches, every dependent table (request, customers, techs, providers,
-            // equipment) is left as it was. Nothing in this method clears them.
+            // equipment) is left as it was. Nothing in this method clears them in that case.
             if (dsserviceTask.tblServiceTask.Count > 0)
             {
                 // Set date times
@@ -160,6 +160,7 @@ namespace LorveVik
                     ta_tblShipTo.FillByCustomerID(dsserviceTask.tblShipTo, strShipToID);
 
                     // Fill requester
+                    dsserviceTask.tblRequester.Clear();
                     if (dsserviceTask.tblServiceRequest[0].IslngRequesterIDNull() == false)
                     {
                         int lngRequesterID = dsserviceTask.tblServiceRequest[0].lngRequesterID;
@@ -170,6 +171,7 @@ namespace LorveVik
                 // fill tech:
                 ta_tblServiceTaskTech.FillBylngServiceTaskID(dsserviceTask.tblServiceTaskTech, lngServiceTaskID);
                 // fill providers:
+                dsserviceTask.tblProviders.Clear();
                 foreach (dsServiceTask.tblServiceTaskTechRow curRow in dsserviceTask.tblServiceTaskTech)
                 {
                     if (curRow.IsstrProviderIDNull() == false)
@@ -182,6 +184,8 @@ namespace LorveVik
                     }
                 }
                 // fill equipment manufacturer:
+                dsserviceTask.tblServiceEquipment.Clear();
+                dsserviceTask.tblMCMN.Clear();
                 if (dsserviceTask.tblServiceTask[0].IslngSEIDNull() == false)
                 {
                     int lngSEID = dsserviceTask.tblServiceTask[0].lngSEID;

@@ -74,14 +74,21 @@ namespace LorveVik.Tests
             using (var db = new TestDb())
             {
                 AddTask(db, false);
+                // Task 10 has a requester, equipment and a provider of its own; none of them stays for task 9.
+                db.Exec("INSERT INTO tblServiceRequest (lngServiceRequestID, strBillTo, strShipTo, lngRequesterID) VALUES (6, 'C1', 'C2', 7)");
+                db.Exec("INSERT INTO tblServiceTask (lngServiceTaskID, lngServiceRequestID, lngSEID) VALUES (10, 6, 4)");
+                db.Exec("INSERT INTO tblProviders (ProviderID) VALUES ('P3')");
+                db.Exec("INSERT INTO tblServiceTaskTech (lngServiceTaskID, strProviderID) VALUES (10, 'P3')");
                 dsServiceTask ds = ClassServiceTask.Get_dsServiceTask();
                 ds.Clear();
+                ClassServiceTask.ConnectToDB(db.ConnectionString, 10);
                 ClassServiceTask.ConnectToDB(db.ConnectionString, 9);
                 Assert.Equal("T9", ds.tblServiceTask.Single().strServiceTaskNumber);
                 Assert.Equal("Bill Co", ds.tblBillTo.Single().CompanyName);
                 Assert.Equal(0, ds.tblRequester.Count);
                 Assert.Equal(0, ds.tblServiceEquipment.Count);
                 Assert.Equal(0, ds.tblMCMN.Count);
+                Assert.Equal(new[] { "P1", "P2" }, ds.tblProviders.Select(p => p.ProviderID).OrderBy(p => p));
 
                 ds.Clear();
                 ClassServiceTask.ConnectToDB(db.ConnectionString, 404);

@@ -65,6 +65,13 @@ namespace LorveVik
             ta_tblMillennium.Fill(dspurchaseOrder.tblMillennium);
             ta_tblPreferencesDefaultReports.Fill(dspurchaseOrder.tblPreferencesDefaultReports);
 
+            // The tables built up with Merge below are cleared first, so no rows of a previously
+            // loaded purchase order stay.
+            dspurchaseOrder.tblPOOCTaxDetail.Clear();
+            dspurchaseOrder.tblPOLineItemSerialized.Clear();
+            dspurchaseOrder.tblPOLineItemDiscount.Clear();
+            dspurchaseOrder.tblPOLineItemTaxDetail.Clear();
+
             // A number with no match leaves tblPO empty and skips every child table below.
             ta_tblPO.FillBystrPONumber(dspurchaseOrder.tblPO, strPONumber);
 
@@ -80,9 +87,7 @@ namespace LorveVik
                 {
                     foreach (dsPurchaseOrder.tblPOOCRow r in dspurchaseOrder.tblPOOC)
                     {
-                        // Merge adds the rows to tblPOOCTaxDetail; the table is not cleared first,
-                        // so rows from an earlier call stay unless the merge overwrites them by
-                        // key.
+                        // Merge adds the rows of each OC to tblPOOCTaxDetail.
                         dspurchaseOrder.tblPOOCTaxDetail.Merge(ta_tblPOOCTaxDetail.GetDataBylngOCID(r.lngOCID));
                     }
                 }
@@ -106,11 +111,13 @@ namespace LorveVik
                     }
                 }
                 // Supplier
+                dspurchaseOrder.tblSuppliers.Clear();
                 if (!dspurchaseOrder.tblPO[0].IsstrSupplierIDNull())
                 {
                     // Only the first tblPO row is used for the supplier and warehouse lookups.
                     ta_tblSuppliers.FillBySupplierID(dspurchaseOrder.tblSuppliers, dspurchaseOrder.tblPO[0].strSupplierID);
                 }
+                dspurchaseOrder.tblWarehouses.Clear();
                 if (!dspurchaseOrder.tblPO[0].IsstrWarehouseIDNull())
                 {
                     ta_tblWarehouses.FillByWarehouseID(dspurchaseOrder.tblWarehouses, dspurchaseOrder.tblPO[0].strWarehouseID);

@@ -1,10 +1,11 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace LorveVik.Tests
 {
-    // ClassPurchaseOrder keeps one static dataset and merges child rows without clearing them, so every check
-    // below looks rows up by key or by a value only this test wrote.
+    // ClassPurchaseOrder keeps one static dataset, so every check below looks rows up by key or by a value only
+    // this test wrote.
     public class PurchaseOrderTests
     {
         static void AddPreferences(TestDb db, string company)
@@ -79,6 +80,11 @@ namespace LorveVik.Tests
                 Assert.Equal("Load Co", ds.tblPreferences[0].Company_Name);
                 Assert.Equal((short)7, ds.tblMillennium[0].intAdminVersion);
                 Assert.Equal("Load Co.png", ds.tblPreferencesDefaultReports[0].LogoFilePath);
+
+                // The next purchase order keeps none of PO-100's merged rows.
+                ClassPurchaseOrder.ConnectToDB(db.ConnectionString, "PO-200");
+                Assert.Equal(new[] { 0, 0, 0 }, new[] { ds.tblPOOCTaxDetail.Count, ds.tblPOLineItemDiscount.Count, ds.tblPOLineItemTaxDetail.Count });
+                Assert.Equal("other PO", ds.tblPOLineItemSerialized.Single().strSerialNumber);
             }
         }
 
@@ -139,9 +145,9 @@ namespace LorveVik.Tests
                 Assert.Equal("PO-501", ds.tblPO[0].strPONumber);
                 Assert.Equal(string.Empty, ClassPurchaseOrder.Get_SuplierId());
                 Assert.Equal(string.Empty, ClassPurchaseOrder.Get_WarehouseID());
-                // Not looked up again: the previous order's rows stay.
-                Assert.Equal("SUP5", ds.tblSuppliers[0].SupplierID);
-                Assert.Equal("WH5", ds.tblWarehouses[0].WarehouseID);
+                // Not looked up, and none of the previous order's rows stay.
+                Assert.Equal(0, ds.tblSuppliers.Count);
+                Assert.Equal(0, ds.tblWarehouses.Count);
             }
         }
     }

@@ -98,7 +98,6 @@ namespace LorveVik
         }
         public static int GetQuoteWonID()
         {
-            int retVal;
             if (dssalesactivity.tblQuoteStages.Count >0)
             {
                                 
@@ -109,8 +108,7 @@ namespace LorveVik
                     // empty.
                     if (myrow.sStageName.ToLower() == "won")
                     {
-                        retVal = myrow.lngID;
-                        return retVal;
+                        return myrow.lngID;
                     
                     }
                 }
@@ -119,7 +117,6 @@ namespace LorveVik
         }
         public static int GetQuoteLostID()
         {
-            int retVal;
             if (dssalesactivity.tblQuoteStages.Count > 0)
             {
 
@@ -129,8 +126,7 @@ namespace LorveVik
                     // -1.
                     if (myrow.sStageName.ToLower() == "lost")
                     {
-                        retVal = myrow.lngID;
-                        return retVal;
+                        return myrow.lngID;
 
                     }
                 }

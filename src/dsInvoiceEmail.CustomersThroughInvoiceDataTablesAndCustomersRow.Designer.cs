@@ -301,13 +301,13 @@ namespace LorveVik {
             
             private global::System.Data.DataColumn columnsDiscountLabourDesc;
             
-            private tblServiceTaskRowChangeEventHandler abw;
+            private tblServiceTaskRowChangeEventHandler tblServiceTaskRowChangingEvent;
             
-            private tblServiceTaskRowChangeEventHandler abx;
+            private tblServiceTaskRowChangeEventHandler tblServiceTaskRowChangedEvent;
             
-            private tblServiceTaskRowChangeEventHandler aby;
+            private tblServiceTaskRowChangeEventHandler tblServiceTaskRowDeletingEvent;
             
-            private tblServiceTaskRowChangeEventHandler abz;
+            private tblServiceTaskRowChangeEventHandler tblServiceTaskRowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblServiceTaskDataTable() {

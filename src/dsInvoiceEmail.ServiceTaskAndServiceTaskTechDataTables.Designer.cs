@@ -183,32 +183,32 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.abx != null)) {
-                    this.abx(this, new tblServiceTaskRowChangeEvent(((tblServiceTaskRow)(e.Row)), e.Action));
+                if ((this.tblServiceTaskRowChangedEvent != null)) {
+                    this.tblServiceTaskRowChangedEvent(this, new tblServiceTaskRowChangeEvent(((tblServiceTaskRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.abw != null)) {
-                    this.abw(this, new tblServiceTaskRowChangeEvent(((tblServiceTaskRow)(e.Row)), e.Action));
+                if ((this.tblServiceTaskRowChangingEvent != null)) {
+                    this.tblServiceTaskRowChangingEvent(this, new tblServiceTaskRowChangeEvent(((tblServiceTaskRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.abz != null)) {
-                    this.abz(this, new tblServiceTaskRowChangeEvent(((tblServiceTaskRow)(e.Row)), e.Action));
+                if ((this.tblServiceTaskRowDeletedEvent != null)) {
+                    this.tblServiceTaskRowDeletedEvent(this, new tblServiceTaskRowChangeEvent(((tblServiceTaskRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.aby != null)) {
-                    this.aby(this, new tblServiceTaskRowChangeEvent(((tblServiceTaskRow)(e.Row)), e.Action));
+                if ((this.tblServiceTaskRowDeletingEvent != null)) {
+                    this.tblServiceTaskRowDeletingEvent(this, new tblServiceTaskRowChangeEvent(((tblServiceTaskRow)(e.Row)), e.Action));
                 }
             }
             

@@ -384,44 +384,44 @@ namespace LorveVik {
             public event tblServiceTaskRowChangeEventHandler tblServiceTaskRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.abw += value;
+                    this.tblServiceTaskRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.abw -= value;
+                    this.tblServiceTaskRowChangingEvent -= value;
                 }
             }
 
             public event tblServiceTaskRowChangeEventHandler tblServiceTaskRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.abx += value;
+                    this.tblServiceTaskRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.abx -= value;
+                    this.tblServiceTaskRowChangedEvent -= value;
                 }
             }
 
             public event tblServiceTaskRowChangeEventHandler tblServiceTaskRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aby += value;
+                    this.tblServiceTaskRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aby -= value;
+                    this.tblServiceTaskRowDeletingEvent -= value;
                 }
             }
 
             public event tblServiceTaskRowChangeEventHandler tblServiceTaskRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.abz += value;
+                    this.tblServiceTaskRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.abz -= value;
+                    this.tblServiceTaskRowDeletedEvent -= value;
                 }
             }
             

@@ -107,41 +107,41 @@ namespace LorveVik {
             public event tblPreferencesEmailRowChangeEventHandler tblPreferencesEmailRowChanging {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.oh += value;
+                    this.tblPreferencesEmailRowChangingEvent += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.oh -= value;
+                    this.tblPreferencesEmailRowChangingEvent -= value;
                 }
             }
             public event tblPreferencesEmailRowChangeEventHandler tblPreferencesEmailRowChanged {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.oi += value;
+                    this.tblPreferencesEmailRowChangedEvent += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.oi -= value;
+                    this.tblPreferencesEmailRowChangedEvent -= value;
                 }
             }
             public event tblPreferencesEmailRowChangeEventHandler tblPreferencesEmailRowDeleting {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.oj += value;
+                    this.tblPreferencesEmailRowDeletingEvent += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.oj -= value;
+                    this.tblPreferencesEmailRowDeletingEvent -= value;
                 }
             }
             public event tblPreferencesEmailRowChangeEventHandler tblPreferencesEmailRowDeleted {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ok += value;
+                    this.tblPreferencesEmailRowDeletedEvent += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ok -= value;
+                    this.tblPreferencesEmailRowDeletedEvent -= value;
                 }
             }
             [System.Diagnostics.DebuggerNonUserCode]
@@ -328,29 +328,29 @@ namespace LorveVik {
             [System.Diagnostics.DebuggerNonUserCode]
             protected override void OnRowChanged(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.oi != null)) {
-                    this.oi(this, new tblPreferencesEmailRowChangeEvent(((tblPreferencesEmailRow)(e.Row)), e.Action));
+                if ((this.tblPreferencesEmailRowChangedEvent != null)) {
+                    this.tblPreferencesEmailRowChangedEvent(this, new tblPreferencesEmailRowChangeEvent(((tblPreferencesEmailRow)(e.Row)), e.Action));
                 }
             }
             [System.Diagnostics.DebuggerNonUserCode]
             protected override void OnRowChanging(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.oh != null)) {
-                    this.oh(this, new tblPreferencesEmailRowChangeEvent(((tblPreferencesEmailRow)(e.Row)), e.Action));
+                if ((this.tblPreferencesEmailRowChangingEvent != null)) {
+                    this.tblPreferencesEmailRowChangingEvent(this, new tblPreferencesEmailRowChangeEvent(((tblPreferencesEmailRow)(e.Row)), e.Action));
                 }
             }
             [System.Diagnostics.DebuggerNonUserCode]
             protected override void OnRowDeleted(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ok != null)) {
-                    this.ok(this, new tblPreferencesEmailRowChangeEvent(((tblPreferencesEmailRow)(e.Row)), e.Action));
+                if ((this.tblPreferencesEmailRowDeletedEvent != null)) {
+                    this.tblPreferencesEmailRowDeletedEvent(this, new tblPreferencesEmailRowChangeEvent(((tblPreferencesEmailRow)(e.Row)), e.Action));
                 }
             }
             [System.Diagnostics.DebuggerNonUserCode]
             protected override void OnRowDeleting(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.oj != null)) {
-                    this.oj(this, new tblPreferencesEmailRowChangeEvent(((tblPreferencesEmailRow)(e.Row)), e.Action));
+                if ((this.tblPreferencesEmailRowDeletingEvent != null)) {
+                    this.tblPreferencesEmailRowDeletingEvent(this, new tblPreferencesEmailRowChangeEvent(((tblPreferencesEmailRow)(e.Row)), e.Action));
                 }
             }
             [System.Diagnostics.DebuggerNonUserCode]

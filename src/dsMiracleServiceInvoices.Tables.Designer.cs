@@ -9032,13 +9032,13 @@ namespace LorveVik {
 
             private global::System.Data.DataColumn columnysnShowCPURL;
 
-            private tblPreferencesEmailRowChangeEventHandler oh;
+            private tblPreferencesEmailRowChangeEventHandler tblPreferencesEmailRowChangingEvent;
 
-            private tblPreferencesEmailRowChangeEventHandler oi;
+            private tblPreferencesEmailRowChangeEventHandler tblPreferencesEmailRowChangedEvent;
 
-            private tblPreferencesEmailRowChangeEventHandler oj;
+            private tblPreferencesEmailRowChangeEventHandler tblPreferencesEmailRowDeletingEvent;
 
-            private tblPreferencesEmailRowChangeEventHandler ok;
+            private tblPreferencesEmailRowChangeEventHandler tblPreferencesEmailRowDeletedEvent;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblPreferencesEmailDataTable() {

@@ -237,13 +237,13 @@ namespace LorveVik {
 
             private global::System.Data.DataColumn columnState;
 
-            private tblSuppliersRowChangeEventHandler aay;
+            private tblSuppliersRowChangeEventHandler tblSuppliersRowChangingEvent;
 
-            private tblSuppliersRowChangeEventHandler aaz;
+            private tblSuppliersRowChangeEventHandler tblSuppliersRowChangedEvent;
 
-            private tblSuppliersRowChangeEventHandler aba;
+            private tblSuppliersRowChangeEventHandler tblSuppliersRowDeletingEvent;
 
-            private tblSuppliersRowChangeEventHandler abb;
+            private tblSuppliersRowChangeEventHandler tblSuppliersRowDeletedEvent;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblSuppliersDataTable() {
@@ -447,11 +447,11 @@ namespace LorveVik {
             public event tblSuppliersRowChangeEventHandler tblSuppliersRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aay += value;
+                    this.tblSuppliersRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aay -= value;
+                    this.tblSuppliersRowChangingEvent -= value;
                 }
             }
 

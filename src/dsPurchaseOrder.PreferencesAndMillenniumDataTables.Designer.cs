@@ -209,8 +209,8 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.abd != null)) {
-                    this.abd(this, new tblPreferencesRowChangeEvent(((tblPreferencesRow)(e.Row)), e.Action));
+                if ((this.tblPreferencesRowChangedEvent != null)) {
+                    this.tblPreferencesRowChangedEvent(this, new tblPreferencesRowChangeEvent(((tblPreferencesRow)(e.Row)), e.Action));
                 }
             }
             /// <summary>
@@ -219,8 +219,8 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.abc != null)) {
-                    this.abc(this, new tblPreferencesRowChangeEvent(((tblPreferencesRow)(e.Row)), e.Action));
+                if ((this.tblPreferencesRowChangingEvent != null)) {
+                    this.tblPreferencesRowChangingEvent(this, new tblPreferencesRowChangeEvent(((tblPreferencesRow)(e.Row)), e.Action));
                 }
             }
             /// <summary>
@@ -229,8 +229,8 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.abf != null)) {
-                    this.abf(this, new tblPreferencesRowChangeEvent(((tblPreferencesRow)(e.Row)), e.Action));
+                if ((this.tblPreferencesRowDeletedEvent != null)) {
+                    this.tblPreferencesRowDeletedEvent(this, new tblPreferencesRowChangeEvent(((tblPreferencesRow)(e.Row)), e.Action));
                 }
             }
             /// <summary>
@@ -239,8 +239,8 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.abe != null)) {
-                    this.abe(this, new tblPreferencesRowChangeEvent(((tblPreferencesRow)(e.Row)), e.Action));
+                if ((this.tblPreferencesRowDeletingEvent != null)) {
+                    this.tblPreferencesRowDeletingEvent(this, new tblPreferencesRowChangeEvent(((tblPreferencesRow)(e.Row)), e.Action));
                 }
             }
             /// <summary>

@@ -244,44 +244,44 @@ namespace LorveVik {
             public event tblPreferencesRowChangeEventHandler tblPreferencesRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.abc = ((tblPreferencesRowChangeEventHandler)(global::System.Delegate.Combine(this.abc, value)));
+                    this.tblPreferencesRowChangingEvent = ((tblPreferencesRowChangeEventHandler)(global::System.Delegate.Combine(this.tblPreferencesRowChangingEvent, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.abc = ((tblPreferencesRowChangeEventHandler)(global::System.Delegate.Remove(this.abc, value)));
+                    this.tblPreferencesRowChangingEvent = ((tblPreferencesRowChangeEventHandler)(global::System.Delegate.Remove(this.tblPreferencesRowChangingEvent, value)));
                 }
             }
             
             public event tblPreferencesRowChangeEventHandler tblPreferencesRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.abd = ((tblPreferencesRowChangeEventHandler)(global::System.Delegate.Combine(this.abd, value)));
+                    this.tblPreferencesRowChangedEvent = ((tblPreferencesRowChangeEventHandler)(global::System.Delegate.Combine(this.tblPreferencesRowChangedEvent, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.abd = ((tblPreferencesRowChangeEventHandler)(global::System.Delegate.Remove(this.abd, value)));
+                    this.tblPreferencesRowChangedEvent = ((tblPreferencesRowChangeEventHandler)(global::System.Delegate.Remove(this.tblPreferencesRowChangedEvent, value)));
                 }
             }
             
             public event tblPreferencesRowChangeEventHandler tblPreferencesRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.abe = ((tblPreferencesRowChangeEventHandler)(global::System.Delegate.Combine(this.abe, value)));
+                    this.tblPreferencesRowDeletingEvent = ((tblPreferencesRowChangeEventHandler)(global::System.Delegate.Combine(this.tblPreferencesRowDeletingEvent, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.abe = ((tblPreferencesRowChangeEventHandler)(global::System.Delegate.Remove(this.abe, value)));
+                    this.tblPreferencesRowDeletingEvent = ((tblPreferencesRowChangeEventHandler)(global::System.Delegate.Remove(this.tblPreferencesRowDeletingEvent, value)));
                 }
             }
             
             public event tblPreferencesRowChangeEventHandler tblPreferencesRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.abf = ((tblPreferencesRowChangeEventHandler)(global::System.Delegate.Combine(this.abf, value)));
+                    this.tblPreferencesRowDeletedEvent = ((tblPreferencesRowChangeEventHandler)(global::System.Delegate.Combine(this.tblPreferencesRowDeletedEvent, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.abf = ((tblPreferencesRowChangeEventHandler)(global::System.Delegate.Remove(this.abf, value)));
+                    this.tblPreferencesRowDeletedEvent = ((tblPreferencesRowChangeEventHandler)(global::System.Delegate.Remove(this.tblPreferencesRowDeletedEvent, value)));
                 }
             }
 

@@ -6,33 +6,33 @@ namespace LorveVik {
             public event tblSuppliersRowChangeEventHandler tblSuppliersRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aaz += value;
+                    this.tblSuppliersRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aaz -= value;
+                    this.tblSuppliersRowChangedEvent -= value;
                 }
             }
 
             public event tblSuppliersRowChangeEventHandler tblSuppliersRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aba += value;
+                    this.tblSuppliersRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aba -= value;
+                    this.tblSuppliersRowDeletingEvent -= value;
                 }
             }
 
             public event tblSuppliersRowChangeEventHandler tblSuppliersRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.abb += value;
+                    this.tblSuppliersRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.abb -= value;
+                    this.tblSuppliersRowDeletedEvent -= value;
                 }
             }
 
@@ -204,32 +204,32 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.aaz != null)) {
-                    this.aaz(this, new tblSuppliersRowChangeEvent(((tblSuppliersRow)(e.Row)), e.Action));
+                if ((this.tblSuppliersRowChangedEvent != null)) {
+                    this.tblSuppliersRowChangedEvent(this, new tblSuppliersRowChangeEvent(((tblSuppliersRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.aay != null)) {
-                    this.aay(this, new tblSuppliersRowChangeEvent(((tblSuppliersRow)(e.Row)), e.Action));
+                if ((this.tblSuppliersRowChangingEvent != null)) {
+                    this.tblSuppliersRowChangingEvent(this, new tblSuppliersRowChangeEvent(((tblSuppliersRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.abb != null)) {
-                    this.abb(this, new tblSuppliersRowChangeEvent(((tblSuppliersRow)(e.Row)), e.Action));
+                if ((this.tblSuppliersRowDeletedEvent != null)) {
+                    this.tblSuppliersRowDeletedEvent(this, new tblSuppliersRowChangeEvent(((tblSuppliersRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.aba != null)) {
-                    this.aba(this, new tblSuppliersRowChangeEvent(((tblSuppliersRow)(e.Row)), e.Action));
+                if ((this.tblSuppliersRowDeletingEvent != null)) {
+                    this.tblSuppliersRowDeletingEvent(this, new tblSuppliersRowChangeEvent(((tblSuppliersRow)(e.Row)), e.Action));
                 }
             }
             
@@ -467,13 +467,13 @@ namespace LorveVik {
             
             private global::System.Data.DataColumn columnlngDefaultPBSort;
 
-            private tblPreferencesRowChangeEventHandler abc;
+            private tblPreferencesRowChangeEventHandler tblPreferencesRowChangingEvent;
 
-            private tblPreferencesRowChangeEventHandler abd;
+            private tblPreferencesRowChangeEventHandler tblPreferencesRowChangedEvent;
 
-            private tblPreferencesRowChangeEventHandler abe;
+            private tblPreferencesRowChangeEventHandler tblPreferencesRowDeletingEvent;
 
-            private tblPreferencesRowChangeEventHandler abf;
+            private tblPreferencesRowChangeEventHandler tblPreferencesRowDeletedEvent;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblPreferencesDataTable() {

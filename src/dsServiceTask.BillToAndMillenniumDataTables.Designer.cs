@@ -604,11 +604,11 @@ namespace LorveVik {
             public event tblMillenniumRowChangeEventHandler tblMillenniumRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ya += value;
+                    this.tblMillenniumRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ya -= value;
+                    this.tblMillenniumRowChangingEvent -= value;
                 }
             }
 
@@ -618,11 +618,11 @@ namespace LorveVik {
             public event tblMillenniumRowChangeEventHandler tblMillenniumRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.yb += value;
+                    this.tblMillenniumRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.yb -= value;
+                    this.tblMillenniumRowChangedEvent -= value;
                 }
             }
             
@@ -632,11 +632,11 @@ namespace LorveVik {
             public event tblMillenniumRowChangeEventHandler tblMillenniumRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.yc += value;
+                    this.tblMillenniumRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.yc -= value;
+                    this.tblMillenniumRowDeletingEvent -= value;
                 }
             }
         }

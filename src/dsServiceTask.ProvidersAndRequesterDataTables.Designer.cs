@@ -105,44 +105,44 @@ namespace LorveVik {
             public event tblProvidersRowChangeEventHandler tblProvidersRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ym += value;
+                    this.tblProvidersRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ym -= value;
+                    this.tblProvidersRowChangingEvent -= value;
                 }
             }
 
             public event tblProvidersRowChangeEventHandler tblProvidersRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.yn += value;
+                    this.tblProvidersRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.yn -= value;
+                    this.tblProvidersRowChangedEvent -= value;
                 }
             }
 
             public event tblProvidersRowChangeEventHandler tblProvidersRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.yo += value;
+                    this.tblProvidersRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.yo -= value;
+                    this.tblProvidersRowDeletingEvent -= value;
                 }
             }
 
             public event tblProvidersRowChangeEventHandler tblProvidersRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.yp += value;
+                    this.tblProvidersRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.yp -= value;
+                    this.tblProvidersRowDeletedEvent -= value;
                 }
             }
            
@@ -274,32 +274,32 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.yn != null)) {
-                    this.yn(this, new tblProvidersRowChangeEvent(((tblProvidersRow)(e.Row)), e.Action));
+                if ((this.tblProvidersRowChangedEvent != null)) {
+                    this.tblProvidersRowChangedEvent(this, new tblProvidersRowChangeEvent(((tblProvidersRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ym != null)) {
-                    this.ym(this, new tblProvidersRowChangeEvent(((tblProvidersRow)(e.Row)), e.Action));
+                if ((this.tblProvidersRowChangingEvent != null)) {
+                    this.tblProvidersRowChangingEvent(this, new tblProvidersRowChangeEvent(((tblProvidersRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.yp != null)) {
-                    this.yp(this, new tblProvidersRowChangeEvent(((tblProvidersRow)(e.Row)), e.Action));
+                if ((this.tblProvidersRowDeletedEvent != null)) {
+                    this.tblProvidersRowDeletedEvent(this, new tblProvidersRowChangeEvent(((tblProvidersRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.yo != null)) {
-                    this.yo(this, new tblProvidersRowChangeEvent(((tblProvidersRow)(e.Row)), e.Action));
+                if ((this.tblProvidersRowDeletingEvent != null)) {
+                    this.tblProvidersRowDeletingEvent(this, new tblProvidersRowChangeEvent(((tblProvidersRow)(e.Row)), e.Action));
                 }
             }
             

@@ -50,44 +50,44 @@ namespace LorveVik {
             public event tblServiceTaskRescheduleTypeRowChangeEventHandler tblServiceTaskRescheduleTypeRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.xb += value;
+                    this.tblServiceTaskRescheduleTypeRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.xb -= value;
+                    this.tblServiceTaskRescheduleTypeRowChangingEvent -= value;
                 }
             }
             
             public event tblServiceTaskRescheduleTypeRowChangeEventHandler tblServiceTaskRescheduleTypeRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.xc += value;
+                    this.tblServiceTaskRescheduleTypeRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.xc -= value;
+                    this.tblServiceTaskRescheduleTypeRowChangedEvent -= value;
                 }
             }
             
             public event tblServiceTaskRescheduleTypeRowChangeEventHandler tblServiceTaskRescheduleTypeRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.xd += value;
+                    this.tblServiceTaskRescheduleTypeRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.xd -= value;
+                    this.tblServiceTaskRescheduleTypeRowDeletingEvent -= value;
                 }
             }
             
             public event tblServiceTaskRescheduleTypeRowChangeEventHandler tblServiceTaskRescheduleTypeRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.xe += value;
+                    this.tblServiceTaskRescheduleTypeRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.xe -= value;
+                    this.tblServiceTaskRescheduleTypeRowDeletedEvent -= value;
                 }
             }
             
@@ -169,32 +169,32 @@ namespace LorveVik {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.xc != null)) {
-                    this.xc(this, new tblServiceTaskRescheduleTypeRowChangeEvent(((tblServiceTaskRescheduleTypeRow)(e.Row)), e.Action));
+                if ((this.tblServiceTaskRescheduleTypeRowChangedEvent != null)) {
+                    this.tblServiceTaskRescheduleTypeRowChangedEvent(this, new tblServiceTaskRescheduleTypeRowChangeEvent(((tblServiceTaskRescheduleTypeRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.xb != null)) {
-                    this.xb(this, new tblServiceTaskRescheduleTypeRowChangeEvent(((tblServiceTaskRescheduleTypeRow)(e.Row)), e.Action));
+                if ((this.tblServiceTaskRescheduleTypeRowChangingEvent != null)) {
+                    this.tblServiceTaskRescheduleTypeRowChangingEvent(this, new tblServiceTaskRescheduleTypeRowChangeEvent(((tblServiceTaskRescheduleTypeRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.xe != null)) {
-                    this.xe(this, new tblServiceTaskRescheduleTypeRowChangeEvent(((tblServiceTaskRescheduleTypeRow)(e.Row)), e.Action));
+                if ((this.tblServiceTaskRescheduleTypeRowDeletedEvent != null)) {
+                    this.tblServiceTaskRescheduleTypeRowDeletedEvent(this, new tblServiceTaskRescheduleTypeRowChangeEvent(((tblServiceTaskRescheduleTypeRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.xd != null)) {
-                    this.xd(this, new tblServiceTaskRescheduleTypeRowChangeEvent(((tblServiceTaskRescheduleTypeRow)(e.Row)), e.Action));
+                if ((this.tblServiceTaskRescheduleTypeRowDeletingEvent != null)) {
+                    this.tblServiceTaskRescheduleTypeRowDeletingEvent(this, new tblServiceTaskRescheduleTypeRowChangeEvent(((tblServiceTaskRescheduleTypeRow)(e.Row)), e.Action));
                 }
             }
             

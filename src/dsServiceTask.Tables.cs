@@ -6992,13 +6992,13 @@ namespace LorveVik {
         
         public partial class tblServiceTaskRescheduleTypeDataTable {
             
-            private tblServiceTaskRescheduleTypeRowChangeEventHandler xb;
+            private tblServiceTaskRescheduleTypeRowChangeEventHandler tblServiceTaskRescheduleTypeRowChangingEvent;
             
-            private tblServiceTaskRescheduleTypeRowChangeEventHandler xc;
+            private tblServiceTaskRescheduleTypeRowChangeEventHandler tblServiceTaskRescheduleTypeRowChangedEvent;
             
-            private tblServiceTaskRescheduleTypeRowChangeEventHandler xd;
+            private tblServiceTaskRescheduleTypeRowChangeEventHandler tblServiceTaskRescheduleTypeRowDeletingEvent;
             
-            private tblServiceTaskRescheduleTypeRowChangeEventHandler xe;
+            private tblServiceTaskRescheduleTypeRowChangeEventHandler tblServiceTaskRescheduleTypeRowDeletedEvent;
             
             private global::System.Data.DataColumn columnlngRescheduleTypeID;
             
@@ -8038,13 +8038,13 @@ namespace LorveVik {
         
         public partial class tblMillenniumDataTable {
             
-            private tblMillenniumRowChangeEventHandler ya;
+            private tblMillenniumRowChangeEventHandler tblMillenniumRowChangingEvent;
             
-            private tblMillenniumRowChangeEventHandler yb;
+            private tblMillenniumRowChangeEventHandler tblMillenniumRowChangedEvent;
             
-            private tblMillenniumRowChangeEventHandler yc;
+            private tblMillenniumRowChangeEventHandler tblMillenniumRowDeletingEvent;
             
-            private tblMillenniumRowChangeEventHandler yd;
+            private tblMillenniumRowChangeEventHandler tblMillenniumRowDeletedEvent;
         }
         
         public partial class tblPreferencesDataTable {
@@ -8280,13 +8280,13 @@ namespace LorveVik {
         
         public partial class tblProvidersDataTable {
             
-            private tblProvidersRowChangeEventHandler ym;
+            private tblProvidersRowChangeEventHandler tblProvidersRowChangingEvent;
             
-            private tblProvidersRowChangeEventHandler yn;
+            private tblProvidersRowChangeEventHandler tblProvidersRowChangedEvent;
             
-            private tblProvidersRowChangeEventHandler yo;
+            private tblProvidersRowChangeEventHandler tblProvidersRowDeletingEvent;
             
-            private tblProvidersRowChangeEventHandler yp;
+            private tblProvidersRowChangeEventHandler tblProvidersRowDeletedEvent;
         }
         
         public partial class tblRequesterDataTable {

@@ -7,17 +7,17 @@ namespace LorveVik {
         public partial class tblMillenniumDataTable : global::System.Data.TypedTableBase<tblMillenniumRow> {
             /// <summary>
             /// The add and remove accessors are Synchronized, so they lock on the table instance.
-            /// Concurrent subscribe and unsubscribe calls then cannot lose a handler while yd is
+            /// Concurrent subscribe and unsubscribe calls then cannot lose a handler while tblMillenniumRowDeletedEvent is
             /// combined or split.
             /// </summary>
             public event tblMillenniumRowChangeEventHandler tblMillenniumRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.yd += value;
+                    this.tblMillenniumRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.yd -= value;
+                    this.tblMillenniumRowDeletedEvent -= value;
                 }
             }
 
@@ -184,11 +184,11 @@ namespace LorveVik {
             [DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 // The base notification runs first, so handlers of the untyped DataTable event see
-                // the change before the typed handler stored in yb.
+                // the change before the typed handler stored in tblMillenniumRowChangedEvent.
                 base.OnRowChanged(e);
                 // The null test lets the table raise changes with no typed subscriber attached.
-                if ((this.yb != null)) {
-                    this.yb(this, new tblMillenniumRowChangeEvent(((tblMillenniumRow)(e.Row)), e.Action));
+                if ((this.tblMillenniumRowChangedEvent != null)) {
+                    this.tblMillenniumRowChangedEvent(this, new tblMillenniumRowChangeEvent(((tblMillenniumRow)(e.Row)), e.Action));
                 }
             }
             
@@ -197,8 +197,8 @@ namespace LorveVik {
                 // Changing fires before the change is committed. An exception thrown by a handler
                 // here propagates to the caller that made the change.
                 base.OnRowChanging(e);
-                if ((this.ya != null)) {
-                    this.ya(this, new tblMillenniumRowChangeEvent(((tblMillenniumRow)(e.Row)), e.Action));
+                if ((this.tblMillenniumRowChangingEvent != null)) {
+                    this.tblMillenniumRowChangingEvent(this, new tblMillenniumRowChangeEvent(((tblMillenniumRow)(e.Row)), e.Action));
                 }
             }
             
@@ -208,8 +208,8 @@ namespace LorveVik {
                 // the row, but reading its current values throws a
                 // DeletedRowInaccessibleException.
                 base.OnRowDeleted(e);
-                if ((this.yd != null)) {
-                    this.yd(this, new tblMillenniumRowChangeEvent(((tblMillenniumRow)(e.Row)), e.Action));
+                if ((this.tblMillenniumRowDeletedEvent != null)) {
+                    this.tblMillenniumRowDeletedEvent(this, new tblMillenniumRowChangeEvent(((tblMillenniumRow)(e.Row)), e.Action));
                 }
             }
             
@@ -218,8 +218,8 @@ namespace LorveVik {
                 // Deleting fires while the row's values can still be read, so handlers that need
                 // the old data belong here and not on the Deleted event.
                 base.OnRowDeleting(e);
-                if ((this.yc != null)) {
-                    this.yc(this, new tblMillenniumRowChangeEvent(((tblMillenniumRow)(e.Row)), e.Action));
+                if ((this.tblMillenniumRowDeletingEvent != null)) {
+                    this.tblMillenniumRowDeletingEvent(this, new tblMillenniumRowChangeEvent(((tblMillenniumRow)(e.Row)), e.Action));
                 }
             }
             
@@ -418,10 +418,10 @@ namespace LorveVik {
             private global::System.Data.DataColumn columnlngYieldTrackerType;
             private global::System.Data.DataColumn columnysnAllShipToTaxes;
             private global::System.Data.DataColumn columnlngDefaultPBSort;
-            private tblPreferencesRowChangeEventHandler ye;
-            private tblPreferencesRowChangeEventHandler yf;
-            private tblPreferencesRowChangeEventHandler yg;
-            private tblPreferencesRowChangeEventHandler yh;
+            private tblPreferencesRowChangeEventHandler tblPreferencesRowChangingEvent;
+            private tblPreferencesRowChangeEventHandler tblPreferencesRowChangedEvent;
+            private tblPreferencesRowChangeEventHandler tblPreferencesRowDeletingEvent;
+            private tblPreferencesRowChangeEventHandler tblPreferencesRowDeletedEvent;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblPreferencesDataTable() {

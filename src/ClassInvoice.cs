@@ -39,7 +39,7 @@ namespace LorveVik{
         LorveVik.dsMiracleServiceInvoicesTableAdapters.tblConsolidateTravelTableAdapter ta_tblConsolidateTravel;
         /// <summary>
         /// This adapter is created at the field declaration, unlike the others, so it already
-        /// exists when either constructor sets its connection string.
+        /// exists when the constructor sets its connection string.
         /// </summary>
         LorveVik.dsMiracleServiceInvoicesTableAdapters.tblPreferencesDefaultReportsTableAdapter ta_tblPreferencesDefaultReports = new LorveVik.dsMiracleServiceInvoicesTableAdapters.tblPreferencesDefaultReportsTableAdapter();
         #endregion
@@ -76,11 +76,6 @@ namespace LorveVik{
             ta_tblConsolidateTravel = new LorveVik.dsMiracleServiceInvoicesTableAdapters.tblConsolidateTravelTableAdapter();
             ta_tblConsolidateParts = new LorveVik.dsMiracleServiceInvoicesTableAdapters.tblConsolidatePartsTableAdapter();
             ta_tblConsolidateLabor = new LorveVik.dsMiracleServiceInvoicesTableAdapters.tblConsolidateLaborTableAdapter();
-            // MSConnectionString has not been assigned yet at this point in the constructor.
-            if (MSConnectionString != null)
-            {
-                ta_tblPreferencesDefaultReports.Connection.ConnectionString = MSConnectionString;
-            }
             #endregion
         }
 

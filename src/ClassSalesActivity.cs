@@ -161,17 +161,10 @@ namespace LorveVik
         }
         public static void RecoverSalesQuote(string strSalesOrderNumber)
         {
-            try
-            {
-                int QuoteWonID = GetQuoteWonID();
-                // This writes to the database only. The cached tblSalesOrder keeps its old stage,
-                // so GetLostQuotes keeps listing the quote until ConnectToDB reloads the data.
-                ta_tblSalesOrder.UpdateSalesOrderQuoteStage(QuoteWonID, null, null, strSalesOrderNumber);
-            }
-            catch (Exception)
-            {
-                throw;
-            }
+            int QuoteWonID = GetQuoteWonID();
+            // This writes to the database only. The cached tblSalesOrder keeps its old stage,
+            // so GetLostQuotes keeps listing the quote until ConnectToDB reloads the data.
+            ta_tblSalesOrder.UpdateSalesOrderQuoteStage(QuoteWonID, null, null, strSalesOrderNumber);
         }
         /// <summary>
         /// Returns the shared cached table itself, not a copy, so changes a caller makes are seen

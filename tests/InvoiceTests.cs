@@ -88,7 +88,7 @@ namespace LorveVik.Tests
                 Assert.Same(ds.tblInvoice[0], ds.tblInvoiceLineItem[0].tblInvoiceRow);
 
                 // Made without a connection string, an instance reads the database that the settings name.
-                ServiceTaskTests.UseDatabase(db);
+                db.UseAsSettingsDatabase();
                 Assert.Equal("logo.png", new ClassInvoice().GetMSInvoiceDataSet("INV1").tblPreferencesDefaultReports[0].LogoFilePath);
             }
         }

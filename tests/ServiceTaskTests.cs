@@ -111,19 +111,12 @@ namespace LorveVik.Tests
             Assert.Equal(DateTime.MaxValue.Date, ClassServiceTask.getDateTimeFromMSFormat(DateTime.MaxValue.Date, 0.999999));
         }
 
-        // The adapters take their connection from the library's settings, as a host's configuration sets it.
-        internal static void UseDatabase(TestDb db)
-        {
-            object settings = typeof(ClassServiceTask).Assembly.GetType("LorveVik.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings.GetType().GetProperty("Item", new[] { typeof(string) }).SetValue(settings, db.ConnectionString, new object[] { "sampleConnectionString" });
-        }
-
         [Fact]
         public void ServiceTaskAndContractAdapters_InsertAndUpdateRows()
         {
             using (var db = new TestDb())
             {
-                UseDatabase(db);
+                db.UseAsSettingsDatabase();
                 DateTime created = Day;
                 var tasks = new tblServiceTaskTableAdapter();
                 Assert.Equal(1, tasks.Insert("T1", 5, null, null, 1, 2, created, 0.5, null, null, null, null, null, null, "Paper jam", null, true, false, null, null, null, false, false, null, false, false, (short)0, "L1", "T1", 1.5m, 0m, null, false, false, false, null, null, null, null, null, null, null, null, null, null, null, (short)0, (short)0, null, null, null, null, null, null, null, false, null, null, null, null, null, null));
@@ -144,7 +137,7 @@ namespace LorveVik.Tests
         {
             using (var db = new TestDb())
             {
-                UseDatabase(db);
+                db.UseAsSettingsDatabase();
                 var meters = new tblServiceEquipmentContractMeterConsolidatedTableAdapter();
                 Assert.Equal(1, meters.Insert(1, "Black", 3, 0.01m));
                 var row = meters.GetData().Single();

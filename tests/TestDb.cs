@@ -52,6 +52,12 @@ namespace LorveVik.Tests
             return command;
         }
 
+        /// <summary>Points the library's settings at this file, as a host's configuration does.</summary>
+        public void UseAsSettingsDatabase()
+        {
+            LorveVik.Properties.Settings.Default["sampleConnectionString"] = ConnectionString;
+        }
+
         public void Dispose()
         {
             SqliteConnection.ClearAllPools();

@@ -12,8 +12,8 @@ namespace LorveVik
     public class ClassInvoiceEmail
     {
         /// <summary>
-        /// The tables are shared across every ConnectToDB variant, and some are filled only by
-        /// Merge, so rows from an earlier call can remain in them.
+        /// The tables are shared across every ConnectToDB variant; each variant clears them first,
+        /// so only the rows of the latest call are listed.
         /// </summary>
         static dsInvoiceEmail dsinvoiceemail = new dsInvoiceEmail();
         static LorveVik.dsInvoiceEmailTableAdapters.tblCustomersTableAdapter ta_tblCustomers = new LorveVik.dsInvoiceEmailTableAdapters.tblCustomersTableAdapter();
@@ -46,6 +46,8 @@ namespace LorveVik
         /// <param name="strInvoiceNumber">The invoice number.</param>
         public static void ConnectToDB(string connectionString, string billTo, string shipTo, string strInvoiceNumber)
         {
+            // Rows of an earlier email are not listed with this one.
+            dsinvoiceemail.Clear();
             // These are set before any query, so the labels change even if the lookups below fail.
             BillTo = billTo;
             ShipTo = shipTo;
@@ -90,13 +92,15 @@ namespace LorveVik
                     int lngTaskID = dsinvoiceemail.tblServiceTask[0].lngServiceTaskID;
                     // Fill replaces the technician rows with those of this task.
                     ta_tblServiceTaskTech.FillByTaskID(dsinvoiceemail.tblServiceTaskTech, lngTaskID);
-                    // Each technician's provider is merged in, so providers from earlier calls can
-                    // stay in the table.
+                    // Each technician's provider is merged in.
                     foreach (dsInvoiceEmail.tblServiceTaskTechRow r in dsinvoiceemail.tblServiceTaskTech)
                     {
-                        // Unlike ConnectToDBServiceTask, this does not check strProviderID for
-                        // null before the lookup.
-                        dsinvoiceemail.tblProviders.Merge(ta_tblProviders.GetDataByProviderID(r.strProviderID));
+                        // A null provider id would throw when read, so those technicians are
+                        // skipped, as in ConnectToDBServiceTask.
+                        if (!r.IsstrProviderIDNull())
+                        {
+                            dsinvoiceemail.tblProviders.Merge(ta_tblProviders.GetDataByProviderID(r.strProviderID));
+                        }
                     }
                 }
             }
@@ -154,11 +158,12 @@ namespace LorveVik
         {
             // Find Supplier from Supplier ID
             ta_tblSuppliers.Connection.ConnectionString = connectionString;
+            // Contacts of an earlier email are not listed with the supplier.
+            dsinvoiceemail.Clear();
             // Errors are swallowed, so the supplier list may stay empty.
             try
             {
-                // Fill replaces the supplier rows; the other contact tables keep whatever was
-                // loaded before.
+                // Fill replaces the supplier rows.
                 ta_tblSuppliers.FillBySupplierID(dsinvoiceemail.tblSuppliers, SuplierID);
             }
             catch (Exception) { }
@@ -190,6 +195,10 @@ namespace LorveVik
             ta_tblCustomers.Connection.ConnectionString = connectionString;
             ta_tblRequester.Connection.ConnectionString = connectionString;
 
+            // Rows and customer ids of an earlier email are not listed with this task.
+            dsinvoiceemail.Clear();
+            BillTo = ShipTo = string.Empty;
+
             // Nothing here is in try, so a database error reaches the caller.
             ta_tblServiceTask.FillBylngServiceTaskID(dsinvoiceemail.tblServiceTask, lngServiceTaskID);
 
@@ -206,7 +215,7 @@ namespace LorveVik
                     // Everything below uses the first service request row only.
                     if (dsinvoiceemail.tblServiceRequest.Count > 0)
                     {
-                        // A null requester id leaves the requester table as it was.
+                        // A null requester id leaves the requester table empty.
                         if (!dsinvoiceemail.tblServiceRequest[0].IslngRequesterIDNull())
                         {
                             // Read only after the null check above.
@@ -214,17 +223,14 @@ namespace LorveVik
                             // Fill replaces any requester rows already loaded.
                             ta_tblRequester.FillByRequesterID(dsinvoiceemail.tblRequester, lngRequesterID);
                         }
-                        // BillTo is overwritten only when the request has a bill-to id.
+                        // BillTo is set only when the request has a bill-to id.
                         if (!dsinvoiceemail.tblServiceRequest[0].IsstrBillToNull())
                         {
-                            // If this stays unchanged, the list labels rows with the BillTo from
-                            // an earlier call.
                             BillTo = dsinvoiceemail.tblServiceRequest[0].strBillTo;
-                            // Merged into the customer table, which is not cleared, so customers
-                            // from earlier calls stay.
+                            // Merged into the customer table.
                             dsinvoiceemail.tblCustomers.Merge(ta_tblCustomers.GetDataByCustomerID(BillTo));
                         }
-                        // ShipTo is overwritten only when the request has a ship-to id.
+                        // ShipTo is set only when the request has a ship-to id.
                         if (!dsinvoiceemail.tblServiceRequest[0].IsstrShipToNull())
                         {
                             // Same rule as BillTo above.
@@ -244,7 +250,7 @@ namespace LorveVik
                         // skipped.
                         if (!r.IsstrProviderIDNull())
                         {
-                            // Merged, so providers from earlier calls stay.
+                            // Merged with the other technicians' providers.
                             dsinvoiceemail.tblProviders.Merge(ta_tblProviders.GetDataByProviderID(r.strProviderID));
                         }
                     }

@@ -57,6 +57,7 @@ namespace LorveVik.Tests
             db.Exec("INSERT INTO tblInvoice (strInvoiceNumber, strSalesOrderNumber) VALUES (?, ?)", "INV1", "SO1");
             db.Exec("INSERT INTO tblServiceTask (lngServiceTaskID, strInvoiceNumber) VALUES (?, ?)", 10, "INV1");
             db.Exec("INSERT INTO tblServiceTask (lngServiceTaskID, strInvoiceNumber) VALUES (?, ?)", 11, "INV1");
+            Tech(db, 10, null);
             Tech(db, 10, "P1");
             Tech(db, 11, "P2");
         }
@@ -105,10 +106,8 @@ namespace LorveVik.Tests
                 InvoiceData(db);
                 ClassInvoiceEmail.ConnectToDBSalesOrderEmail(db.ConnectionString, "C1", "C2", "SO1");
                 Assert.Equal(InvoiceList, List());
-            }
-            using (var db = FreshDb())
-            {
-                InvoiceData(db);
+
+                // The earlier invoice's provider is not listed.
                 ClassInvoiceEmail.ConnectToDBSalesOrderEmail(db.ConnectionString, "C1", "C2", "SO2");
                 Assert.Equal(InvoiceList.Take(4), List());
             }
@@ -121,6 +120,8 @@ namespace LorveVik.Tests
             {
                 db.Exec("INSERT INTO tblSuppliers (SupplierID, SupplierName, Email) VALUES (?, ?, ?)", "S1", "Parts AS", "order@parts");
                 db.Exec("INSERT INTO tblSuppliers (SupplierID, SupplierName, Email) VALUES (?, ?, ?)", "S2", "Other AS", "x@other");
+                InvoiceData(db);
+                ClassInvoiceEmail.ConnectToDB(db.ConnectionString, "C1", "C2", "INV1");
                 ClassInvoiceEmail.ConnectToDBPurchaseOrder(db.ConnectionString, "S1");
 
                 Assert.Equal(new[] { "Supplier|Parts AS|order@parts" }, List());
@@ -128,30 +129,34 @@ namespace LorveVik.Tests
         }
 
         [Fact]
-        public void ConnectToDBServiceTask_ListsRequestCustomersRequesterAndProviders_NothingWithoutARequest()
+        public void ConnectToDBServiceTask_ListsRequestCustomersRequesterAndProviders_NothingOfAnEarlierTask()
         {
             using (var db = FreshDb())
             {
                 InvoiceData(db);
                 db.Exec("INSERT INTO tblServiceRequest (lngServiceRequestID, strBillTo, strShipTo, lngRequesterID) VALUES (?, ?, ?, ?)", 5, "C1", "C2", 3);
+                db.Exec("INSERT INTO tblServiceRequest (lngServiceRequestID, strBillTo) VALUES (?, ?)", 6, "C3");
                 db.Exec("INSERT INTO tblServiceTask (lngServiceTaskID, lngServiceRequestID) VALUES (?, ?)", 20, 5);
                 db.Exec("INSERT INTO tblServiceTask (lngServiceTaskID) VALUES (?)", 21);
+                db.Exec("INSERT INTO tblServiceTask (lngServiceTaskID, lngServiceRequestID) VALUES (?, ?)", 22, 6);
                 Tech(db, 20, "P2");
                 Tech(db, 20, null);
+                Tech(db, 21, "P1");
+                Tech(db, 22, "P1");
                 ClassInvoiceEmail.ConnectToDBServiceTask(db.ConnectionString, 20);
 
                 Assert.Equal(new[] { "BillTo|Bill Co|bill@co", "ShipTo|Ship Co|ship@co", "Requester|Cy Eng|cy@co", "Provider|Pia|pia@vik" }, List());
                 Assert.Equal("C1", ClassInvoiceEmail.BillTo);
                 Assert.Equal("C2", ClassInvoiceEmail.ShipTo);
-            }
-            using (var db = FreshDb())
-            {
-                InvoiceData(db);
-                db.Exec("INSERT INTO tblServiceTask (lngServiceTaskID) VALUES (?)", 21);
-                Tech(db, 21, "P1");
-                ClassInvoiceEmail.ConnectToDBServiceTask(db.ConnectionString, 21);
 
+                // A request without requester or ship-to keeps none of task 20's.
+                ClassInvoiceEmail.ConnectToDBServiceTask(db.ConnectionString, 22);
+                Assert.Equal(new[] { "BillTo|Other Co|other@co", "Provider|Per|per@vik" }, List());
+
+                // A task without a request lists nothing.
+                ClassInvoiceEmail.ConnectToDBServiceTask(db.ConnectionString, 21);
                 Assert.Empty(List());
+                Assert.Equal(string.Empty, ClassInvoiceEmail.BillTo);
             }
         }
 

@@ -31,93 +31,91 @@ namespace LorveVik
 
         /// <summary>
         /// The first argument is always attached; Attachements must not be null, and every path
-        /// must exist or the Attachment constructor throws before anything is sent.
+        /// must exist or the Attachment constructor throws before anything is sent. The attached
+        /// files are released when the method returns or throws.
         /// </summary>
         public static void SendEmail(string TemporaryPDFFile, string strTo, List<string> Attachements, string strSubject, string strBody)
         {
             Attachment attachment = new Attachment(TemporaryPDFFile);
 
-            System.Net.Mail.MailMessage mail = new System.Net.Mail.MailMessage();
-            mail.Attachments.Add(attachment);
-
-            foreach (var item in Attachements)
+            // Disposing the collection as well releases the attached files on runtimes whose
+            // MailMessage.Dispose leaves them open.
+            using (System.Net.Mail.MailMessage mail = new System.Net.Mail.MailMessage())
+            using (mail.Attachments)
             {
-                Attachment att = new Attachment(item);
-                mail.Attachments.Add(att);
-            }
+                mail.Attachments.Add(attachment);
 
-            string SMTPHost = string.Empty;
-            string SMTPSenderAddress = string.Empty;
-            string SMTPSenderName = string.Empty;
-
-            // Defaults used when there is no preferences row or a column is null.
-            int SMTPPort = 25;
-            // SmtpClient.Timeout is in milliseconds, so this default is 600 ms and a stored value
-            // is taken as milliseconds too.
-            int SMTPTimeout = 600;
-
-            bool SMTPAuthenticate = false;
-            bool ysnSSL = false;
-            string SMTPUserName = string.Empty;
-            string SMTPPassword = string.Empty;
-
-
-            // Only the first row of the paging table is read.
-            if (tblpreferencesPaging.Count > 0)
-            {
-                if (!tblpreferencesPaging[0].IsSMTPSenderAddressNull()) SMTPSenderAddress = tblpreferencesPaging[0].SMTPSenderAddress;
-                if (!tblpreferencesPaging[0].IsSMTPSenderNameNull()) SMTPSenderName = tblpreferencesPaging[0].SMTPSenderName;
-                if (!tblpreferencesPaging[0].IsSMTPHostNull()) SMTPHost = tblpreferencesPaging[0].SMTPHost;
-                if (!tblpreferencesPaging[0].IsSMTPPortNull()) SMTPPort = tblpreferencesPaging[0].SMTPPort;
-                if (!tblpreferencesPaging[0].IsysnSSLNull()) ysnSSL = tblpreferencesPaging[0].ysnSSL;
-                if (!tblpreferencesPaging[0].IsSMTPAuthenticateNull()) SMTPAuthenticate = tblpreferencesPaging[0].SMTPAuthenticate;
-                if (!tblpreferencesPaging[0].IsSMTPUserNameNull()) SMTPUserName = tblpreferencesPaging[0].SMTPUserName;
-                if (!tblpreferencesPaging[0].IsSMTPPasswordNull())
+                foreach (var item in Attachements)
                 {
-                    SMTPPassword = tblpreferencesPaging[0].SMTPPassword;
+                    Attachment att = new Attachment(item);
+                    mail.Attachments.Add(att);
                 }
-                if (!tblpreferencesPaging[0].IsSMTPTimeoutNull()) SMTPTimeout = tblpreferencesPaging[0].SMTPTimeout;
-            }
+
+                string SMTPHost = string.Empty;
+                string SMTPSenderAddress = string.Empty;
+                string SMTPSenderName = string.Empty;
+
+                // Defaults used when there is no preferences row or a column is null.
+                int SMTPPort = 25;
+                // SmtpClient.Timeout is in milliseconds, so this default is 600 s and a stored value
+                // is taken as milliseconds too.
+                int SMTPTimeout = 600000;
+
+                bool SMTPAuthenticate = false;
+                bool ysnSSL = false;
+                string SMTPUserName = string.Empty;
+                string SMTPPassword = string.Empty;
 
 
-            // With no stored sender address this is an empty string, which MailAddress rejects.
-            mail.From = new MailAddress(SMTPSenderAddress, SMTPSenderName);
-
-            //Several addresses may be separated by semicolons
-            string emailto = strTo;
-            string[] email = emailto.Split(new char[] { ';' });
-
-            foreach (string eml in email)
-            {
-                if (eml.Contains("@"))
-                    mail.To.Add(new MailAddress(eml));
-            }
-
-            mail.Subject = strSubject;
-            mail.Body = strBody;
-            SmtpClient smtp = new SmtpClient(SMTPHost, SMTPPort);
-            if (SMTPAuthenticate)
-            {
-                smtp.Credentials = new NetworkCredential(SMTPUserName, SMTPPassword);
-            }
-
-            smtp.DeliveryMethod = SmtpDeliveryMethod.Network;
-            smtp.EnableSsl = ysnSSL;
-
-            smtp.Timeout = SMTPTimeout;
+                // Only the first row of the paging table is read.
+                if (tblpreferencesPaging.Count > 0)
+                {
+                    if (!tblpreferencesPaging[0].IsSMTPSenderAddressNull()) SMTPSenderAddress = tblpreferencesPaging[0].SMTPSenderAddress;
+                    if (!tblpreferencesPaging[0].IsSMTPSenderNameNull()) SMTPSenderName = tblpreferencesPaging[0].SMTPSenderName;
+                    if (!tblpreferencesPaging[0].IsSMTPHostNull()) SMTPHost = tblpreferencesPaging[0].SMTPHost;
+                    if (!tblpreferencesPaging[0].IsSMTPPortNull()) SMTPPort = tblpreferencesPaging[0].SMTPPort;
+                    if (!tblpreferencesPaging[0].IsysnSSLNull()) ysnSSL = tblpreferencesPaging[0].ysnSSL;
+                    if (!tblpreferencesPaging[0].IsSMTPAuthenticateNull()) SMTPAuthenticate = tblpreferencesPaging[0].SMTPAuthenticate;
+                    if (!tblpreferencesPaging[0].IsSMTPUserNameNull()) SMTPUserName = tblpreferencesPaging[0].SMTPUserName;
+                    if (!tblpreferencesPaging[0].IsSMTPPasswordNull())
+                    {
+                        SMTPPassword = tblpreferencesPaging[0].SMTPPassword;
+                    }
+                    if (!tblpreferencesPaging[0].IsSMTPTimeoutNull()) SMTPTimeout = tblpreferencesPaging[0].SMTPTimeout;
+                }
 
 
-            // With authentication the send is asynchronous and returns at once; errors then
-            // surface only through the SendCompleted event, which nothing here handles. Without
-            // it, Send blocks and throws on failure.
-            if (SMTPAuthenticate)
-            {
-                string userState = string.Empty;
-                smtp.SendAsync(mail, userState);
-            }
-            else
-            {
-                smtp.Send(mail);
+                // With no stored sender address this is an empty string, which MailAddress rejects.
+                mail.From = new MailAddress(SMTPSenderAddress, SMTPSenderName);
+
+                //Several addresses may be separated by semicolons
+                string emailto = strTo;
+                string[] email = emailto.Split(new char[] { ';' });
+
+                foreach (string eml in email)
+                {
+                    if (eml.Contains("@"))
+                        mail.To.Add(new MailAddress(eml));
+                }
+
+                mail.Subject = strSubject;
+                mail.Body = strBody;
+                using (SmtpClient smtp = new SmtpClient(SMTPHost, SMTPPort))
+                {
+                    if (SMTPAuthenticate)
+                    {
+                        smtp.Credentials = new NetworkCredential(SMTPUserName, SMTPPassword);
+                    }
+
+                    smtp.DeliveryMethod = SmtpDeliveryMethod.Network;
+                    smtp.EnableSsl = ysnSSL;
+
+                    smtp.Timeout = SMTPTimeout;
+
+
+                    // With or without authentication, Send blocks and throws on failure.
+                    smtp.Send(mail);
+                }
             }
         }
 

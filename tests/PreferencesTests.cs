@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Mail;
 using System.Net.Sockets;
 using System.Threading;
 using Microsoft.Win32;
@@ -113,12 +114,39 @@ namespace LorveVik.Tests
                 Assert.Contains("b@cust.example", message);
                 Assert.Contains("filename=" + Path.GetFileName(pdf), message);
                 Assert.Contains("filename=" + Path.GetFileName(extra), message);
+                AssertReleased(pdf);
+                AssertReleased(extra);
             }
             finally
             {
                 server.Kill();
                 Directory.Delete(mailbox, true);
+                File.Delete(pdf);
+                File.Delete(extra);
             }
+        }
+
+        [Fact]
+        public void SendEmail_WithAuthentication_AFailedSendThrows_AndReleasesTheAttachment()
+        {
+            string pdf = Path.GetTempFileName();
+            using (var db = new TestDb())
+            {
+                db.Exec("INSERT INTO tblPreferencesPaging (SMTPHost, SMTPPort, SMTPAuthenticate, SMTPUserName, SMTPPassword, SMTPSenderAddress) VALUES (?, ?, ?, ?, ?, ?)",
+                    "127.0.0.1", FreePort(), true, "office", "secret", "office@vik.example");
+                ClassPreferences.flagClassLoaded = false;
+                ClassSendEmail.ConnectToDB(db.ConnectionString);
+
+                Assert.Throws<SmtpException>(() => ClassSendEmail.SendEmail(pdf, "a@cust.example", new List<string>(), "Invoice 42", "Body"));
+                AssertReleased(pdf);
+            }
+            File.Delete(pdf);
+        }
+
+        // Fails while an attachment still holds the file open.
+        static void AssertReleased(string path)
+        {
+            File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
         }
 
         static int FreePort()

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
-using System.Reflection;
 using LorveVik.dsInvoiceEmailTableAdapters;
 using Xunit;
 
@@ -10,14 +8,6 @@ namespace LorveVik.Tests
 {
     public class InvoiceEmailTests
     {
-        // ClassInvoiceEmail keeps one static dataset whose provider, customer and supplier tables are
-        // only merged into or filled by some calls, so each test starts from an empty one.
-        static TestDb FreshDb()
-        {
-            ((DataSet)typeof(ClassInvoiceEmail).GetField("dsinvoiceemail", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
-            return new TestDb();
-        }
-
         static string[] List()
         {
             return ClassInvoiceEmail.GetListOfEmailAddress().Select(c => c.Type + "|" + c.Name + "|" + c.Email).ToArray();
@@ -70,7 +60,7 @@ namespace LorveVik.Tests
         [Fact]
         public void ConnectToDB_ListsBillToShipToTheirRequestersAndTheFirstTasksProviders()
         {
-            using (var db = FreshDb())
+            using (var db = new TestDb())
             {
                 InvoiceData(db);
                 ClassInvoiceEmail.ConnectToDB(db.ConnectionString, "C1", "C2", "INV1");
@@ -83,7 +73,7 @@ namespace LorveVik.Tests
         [Fact]
         public void OneCustomerBothBillToAndShipTo_NullNamesAndEmailsGiveEmptyText()
         {
-            using (var db = FreshDb())
+            using (var db = new TestDb())
             {
                 Customer(db, "C1", null, null);
                 Requester(db, 1, "C1", null, null, null);
@@ -101,7 +91,7 @@ namespace LorveVik.Tests
         [Fact]
         public void ConnectToDBSalesOrderEmail_GoesThroughTheInvoice_WithoutOneLoadsCustomersAndRequestersOnly()
         {
-            using (var db = FreshDb())
+            using (var db = new TestDb())
             {
                 InvoiceData(db);
                 ClassInvoiceEmail.ConnectToDBSalesOrderEmail(db.ConnectionString, "C1", "C2", "SO1");
@@ -116,7 +106,7 @@ namespace LorveVik.Tests
         [Fact]
         public void ConnectToDBPurchaseOrder_ListsTheSupplier()
         {
-            using (var db = FreshDb())
+            using (var db = new TestDb())
             {
                 db.Exec("INSERT INTO tblSuppliers (SupplierID, SupplierName, Email) VALUES (?, ?, ?)", "S1", "Parts AS", "order@parts");
                 db.Exec("INSERT INTO tblSuppliers (SupplierID, SupplierName, Email) VALUES (?, ?, ?)", "S2", "Other AS", "x@other");
@@ -131,7 +121,7 @@ namespace LorveVik.Tests
         [Fact]
         public void ConnectToDBServiceTask_ListsRequestCustomersRequesterAndProviders_NothingOfAnEarlierTask()
         {
-            using (var db = FreshDb())
+            using (var db = new TestDb())
             {
                 InvoiceData(db);
                 db.Exec("INSERT INTO tblServiceRequest (lngServiceRequestID, strBillTo, strShipTo, lngRequesterID) VALUES (?, ?, ?, ?)", 5, "C1", "C2", 3);
